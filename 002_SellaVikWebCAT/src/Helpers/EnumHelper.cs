@@ -1,0 +1,29 @@
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using System.ComponentModel.DataAnnotations;
+using System.Reflection;
+using System.Web;
+using System.Web.Mvc;
+
+namespace SellaVik.Web.CAT.Helpers
+{
+    public static class EnumHelper
+    {
+        public static IHtmlString DisplayEnumFor<TModel>(this HtmlHelper<TModel> html, Expression<Func<TModel, int>> ex, Type enumType)
+        {
+            var modelMetaData = ModelMetadata.FromLambdaExpression(ex, html.ViewData);
+            var currentVal = (int)modelMetaData.Model;
+            var name = Enum.GetName(enumType, currentVal);
+            var enumMemberAttributes = enumType.GetField(name);
+            if (enumMemberAttributes != null)
+            {
+                var displatAttributes = enumMemberAttributes.GetCustomAttributes(typeof(DisplayAttribute), false).Cast<DisplayAttribute>().FirstOrDefault();
+                if(displatAttributes != null)
+                    return new HtmlString(html.Encode(displatAttributes.Name));
+
+            }
+            return new HtmlString(html.Encode(name));
+        }
+    }
+}
