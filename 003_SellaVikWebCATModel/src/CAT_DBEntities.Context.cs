@@ -50,6 +50,7 @@ namespace SellaVik.Web.CAT.Model
         private ObjectSet<Interventions> _Interventions;
         private ObjectSet<InterventionDemands> _InterventionDemands;
         private ObjectSet<Addresses> _Addresses;
+        private ObjectSet<Documents> _Documents;
 
         #endregion
         #region Constructors
@@ -649,6 +650,21 @@ namespace SellaVik.Web.CAT.Model
                     _Addresses = base.CreateObjectSet<Addresses>("Addresses");
                 }
                 return _Addresses;
+            }
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<Documents> Documents
+        {
+            get
+            {
+                if ((_Documents == null))
+                {
+                    _Documents = base.CreateObjectSet<Documents>("Documents");
+                }
+                return _Documents;
             }
         }
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using SellaVik.Web.CAT.Model.Interfaces;
 using WebMatrix.WebData;
-using SellaVik.Web.CAT.Model.ViewModels;
 using System.Data.SqlClient;
 
 
