@@ -1,5 +1,4 @@
 using System;
-using System.Data.Entity.Infrastructure;
 using System.Web.Mvc;
 using System.Web.Routing;
 using SellaVik.Web.CAT.Model.Interfaces;

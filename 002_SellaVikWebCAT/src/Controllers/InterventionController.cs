@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using SellaVik.Web.CAT.Model;
 using SellaVik.Web.CAT.Model.Interfaces;
-using SellaVik.Web.CAT.Security;
 using SellaVik.Web.CAT.ViewModels;
 
 namespace SellaVik.Web.CAT.Controllers

@@ -89,7 +89,7 @@ namespace SellaVik.Web.CAT.Controllers
             recipient.RecipientLastName = model.RecipientLastName;
             recipient.RecipientName = model.RecipientName;
             recipient.RecipientBirthDate = model.RecipientBirthDate;
-            recipient.RecipientPhone = model.Telephone;
+            recipient.RecipientPhone = model.Phone;
             recipient.RecipientPostalCode = model.PostalCode;
             recipient.RecipientCity = model.City;
             recipient.RecipientEmail = model.Email;

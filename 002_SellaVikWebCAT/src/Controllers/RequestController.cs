@@ -6,13 +6,10 @@ using System.Web.Mvc;
 using System.Web.Security;
 using System.Data;
 using System.Configuration;
-using SellaVik.Web.CAT.Infrastructure.Ninject;
-using SellaVik.Web.CAT.Infrastructure.Providers;
 using SellaVik.Web.CAT.Model.Interfaces;
 using SellaVik.Web.CAT.Model.Utilities;
 using SellaVik.Web.CAT.Model;
 using SellaVik.Web.CAT.ViewModels;
-using Resources;
 
 
 namespace SellaVik.Web.CAT.Controllers
@@ -266,9 +263,9 @@ namespace SellaVik.Web.CAT.Controllers
                 string PathDocuments = ConfigurationManager.AppSettings["PathDocuments"];
                 string serverPath = Server.MapPath(PathDocuments);
                 Reports reports = new Reports();
-                reports.RequestReport(newApplicant: refApplicant,
-                     newRecipient: refrecipient,
-                     newRequest: idRequest, serverPath: serverPath);
+                reports.RequestReport(ApplicantId: refApplicant,
+                     ReccipientId: refrecipient,
+                     RequestId: idRequest, absoluteReportPath: serverPath);
 
                 return RedirectToAction("Detail", "Record", new { RecordId = Rec });
             }

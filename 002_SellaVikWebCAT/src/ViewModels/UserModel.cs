@@ -19,7 +19,7 @@ namespace SellaVik.Web.CAT.ViewModels
 
         [Required(ErrorMessage = "Confirmación de contraseña obligatoria")]
         [DataType(DataType.Password)]
-        [Compare("Password", ErrorMessage = "La confirmación de contraseña debe coincidir con la contraseña")]
+        [System.ComponentModel.DataAnnotations.Compare("Password", ErrorMessage = "La confirmación de contraseña debe coincidir con la contraseña")]
         public string PasswordConfirmation { get; set; }
 
         /// <summary>

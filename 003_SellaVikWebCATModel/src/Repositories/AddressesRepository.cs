@@ -69,7 +69,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             // clock, and any values the caller sent are ignored.
             context.Addresses.AddObject(newItem);
             context.SaveChanges();
-            return context.Addresses.OrderByDescending(d => d.AddressId).First().AddressId;
+            return newItem.AddressId;
         }
         
         /// <summary>

@@ -65,7 +65,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             newItem.Modified = DateTime.Now;
             context.Applicants.AddObject(newItem);
             context.SaveChanges();
-            return context.Applicants.OrderByDescending(a => a.ApplicantId).First().ApplicantId;
+            return newItem.ApplicantId;
         }
         /// <summary>
         /// Aplica a actualización del objeto Applicants en la base de datos

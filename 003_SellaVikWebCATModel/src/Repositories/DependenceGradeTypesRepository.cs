@@ -46,9 +46,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
             context.DependenceGradeTypes.AddObject(dp_type);
             context.SaveChanges();
 
-            // The id is found by ordering GUIDs in descending order. GUID order does not follow
-            // insertion order, so this can return an existing row's id instead of the new one.
-            Guid dp_typeID = context.DependenceGradeTypes.OrderByDescending(d => d.DependenceGradeId).First().DependenceGradeId;
+            // SaveChanges has read the id the database assigned back into the entity.
+            Guid dp_typeID = dp_type.DependenceGradeId;
             return dp_typeID;
         }
 

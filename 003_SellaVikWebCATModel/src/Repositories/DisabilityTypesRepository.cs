@@ -57,9 +57,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             DT.DisabilityTypeId = Guid.NewGuid();
             this.context.DisabilityTypes.AddObject(DT);
             this.context.SaveChanges();
-            // Returns the greatest DisabilityTypeId in database ordering, not necessarily the id
-            // assigned above.
-            return this.context.DisabilityTypes.OrderByDescending(d => d.DisabilityTypeId).First().DisabilityTypeId;
+            return DT.DisabilityTypeId;
         }
 
         /// <summary>

@@ -34,8 +34,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
         }
 
         /// <summary>
-        /// Saves a new entity type that is not deleted. The id returned is the highest EntityTypeId
-        /// after the insert.
+        /// Saves a new entity type that is not deleted. The id returned is the one the database
+        /// assigned on insert.
         /// </summary>
         public Guid AddEntityType(String EntityTypeName)
         {
@@ -52,7 +52,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             context.EntityTypes.AddObject(Type);
             context.SaveChanges();
 
-            return context.EntityTypes.OrderByDescending(e => e.EntityTypeId).First().EntityTypeId;
+            return Type.EntityTypeId;
         }
 
 

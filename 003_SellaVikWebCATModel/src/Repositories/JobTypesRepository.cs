@@ -48,8 +48,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
             context.JobTypes.AddObject(jobby);
             context.SaveChanges();
 
-            // Returns the highest JobTypeId, which is not necessarily the row just added.
-            return context.JobTypes.OrderByDescending(j => j.JobTypeId).First().JobTypeId;
+            // SaveChanges has read the id the database assigned back into the entity.
+            return jobby.JobTypeId;
         }
 
         public void UpdateJobType(Guid JobTypeId, string JobTypeName)

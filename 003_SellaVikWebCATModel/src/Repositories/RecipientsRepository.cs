@@ -74,9 +74,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             Rec.Modified = DateTime.Now;
             context.Recipients.AddObject(Rec);
             context.SaveChanges();
-            // This re-queries the set for the greatest RecipientId in database ordering and
-            // returns that value.
-            return context.Recipients.OrderByDescending(r => r.RecipientId).First().RecipientId;
+            return Rec.RecipientId;
         }
 
         /// <summary>

@@ -39,8 +39,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
             context.SexTypes.AddObject(sexagra);
             context.SaveChanges();
 
-            // Returns the highest SexId, which is not necessarily the row just added.
-            return context.SexTypes.OrderByDescending(j => j.SexId).First().SexId;
+            // SaveChanges has read the id the database assigned back into the entity.
+            return sexagra.SexId;
         }
 
         public void UpdateSexType(Guid TypeId, string TypeName)

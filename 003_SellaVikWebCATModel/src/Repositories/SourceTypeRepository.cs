@@ -66,7 +66,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             context.SourceTypes.AddObject(Stype);
             context.SaveChanges();
 
-            return context.SourceTypes.OrderByDescending(s => s.SourceTypeId).First().SourceTypeId;
+            return Stype.SourceTypeId;
         }
 
         /// <summary>

@@ -57,10 +57,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
             context.Technicians.AddObject(tec);
             context.SaveChanges();
 
-            // The returned id is taken by re-reading the highest TechnicianId after the save, not
-            // from the saved entity. A row saved by another user in between can be returned
-            // instead.
-            var technicianID = context.Technicians.OrderByDescending(t => t.TechnicianId).First().TechnicianId;
+            // SaveChanges has read the id the database assigned back into the entity.
+            var technicianID = tec.TechnicianId;
 
             return technicianID;
         }

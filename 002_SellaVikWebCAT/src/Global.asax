@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="SellaVik.Web.CAT.MvcApplication" Language="C#" %>
