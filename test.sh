@@ -13,7 +13,7 @@ export CAT_TEST_URL=http://127.0.0.1:$PORT/ CAT_TEST_WEB_ROOT=$WORK/web
 trap '"$ROOT/start.sh" stop' EXIT
 PACKAGES=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 cd "$ROOT/tests/bin/Debug/net48"
-mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" SellaVik.Web.CAT.Tests.dll -parallel none | tee "$WORK/xunit.log"
+mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" SellaVik.Web.CAT.Tests.dll -parallel none "$@" | tee "$WORK/xunit.log"
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$WORK/xunit.log" |
     awk '{ printf "%d passed, %d failed\n", $1 - $3 - $4, $3 + $2 }'
 grep -q "Errors: 0, Failed: 0" "$WORK/xunit.log"
