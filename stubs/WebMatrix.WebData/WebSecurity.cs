@@ -4,7 +4,6 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
-using System.Security.Cryptography;
 using System.Web;
 using System.Web.Helpers;
 using System.Web.Security;
@@ -28,19 +27,8 @@ namespace WebMatrix.WebData
             if (settings == null)
                 throw new InvalidOperationException("Connection string '" + connectionStringName + "' was not found.");
 
-            string provider = settings.ProviderName;
-            string connection = settings.ConnectionString;
-            if (provider == "System.Data.EntityClient")
-            {
-                // An Entity Framework connection string carries the store provider and its own
-                // connection string inside.
-                var builder = new DbConnectionStringBuilder { ConnectionString = connection };
-                provider = (string)builder["provider"];
-                connection = (string)builder["provider connection string"];
-            }
-
-            factory = DbProviderFactories.GetFactory(string.IsNullOrEmpty(provider) ? "System.Data.SqlClient" : provider);
-            connectionString = connection;
+            factory = DbProviderFactories.GetFactory(settings.ProviderName);
+            connectionString = settings.ConnectionString;
             userTable = Quote(userTableName);
             WebSecurity.userIdColumn = Quote(userIdColumn);
             WebSecurity.userNameColumn = Quote(userNameColumn);
@@ -75,49 +63,29 @@ namespace WebMatrix.WebData
         }
 
         /// <summary>
-        /// Adds the user row and its membership row. Returns a confirmation token when one is
-        /// requested (the account then starts unconfirmed), otherwise null.
+        /// Adds the user row and its confirmed membership row with the hashed password.
         /// </summary>
-        public static string CreateUserAndAccount(string userName, string password, object propertyValues = null,
-            bool requireConfirmationToken = false)
+        public static void CreateUserAndAccount(string userName, string password)
         {
             if (string.IsNullOrEmpty(userName))
                 throw new MembershipCreateUserException(MembershipCreateStatus.InvalidUserName);
             if (string.IsNullOrEmpty(password))
                 throw new MembershipCreateUserException(MembershipCreateStatus.InvalidPassword);
 
-            string token = requireConfirmationToken ? NewToken() : null;
-            DateTime now = Now();
-
             using (DbConnection conn = OpenConnection())
             using (DbTransaction tx = conn.BeginTransaction())
             {
                 if (GetUserId(conn, tx, userName) != -1)
                     throw new MembershipCreateUserException(MembershipCreateStatus.DuplicateUserName);
-
-                // Extra values (an anonymous object) go into columns of the same name.
-                string columns = userNameColumn, values = "@p0";
-                var args = new System.Collections.Generic.List<object> { userName };
-                if (propertyValues != null)
-                {
-                    foreach (System.ComponentModel.PropertyDescriptor p in System.ComponentModel.TypeDescriptor.GetProperties(propertyValues))
-                    {
-                        columns += ", " + Quote(p.Name);
-                        values += ", @p" + args.Count;
-                        args.Add(p.GetValue(propertyValues));
-                    }
-                }
-                Execute(conn, tx, "INSERT INTO " + userTable + " (" + columns + ") VALUES (" + values + ")", args.ToArray());
-
+                Execute(conn, tx, "INSERT INTO " + userTable + " (" + userNameColumn + ") VALUES (@p0)", userName);
                 int userId = GetUserId(conn, tx, userName);
                 Execute(conn, tx,
-                    "INSERT INTO webpages_Membership (UserId, CreateDate, ConfirmationToken, IsConfirmed, " +
+                    "INSERT INTO webpages_Membership (UserId, CreateDate, IsConfirmed, " +
                     "PasswordFailuresSinceLastSuccess, Password, PasswordChangedDate, PasswordSalt) " +
-                    "VALUES (@p0, @p1, @p2, @p3, 0, @p4, @p1, '')",
-                    userId, now, token, !requireConfirmationToken, Crypto.HashPassword(password));
+                    "VALUES (@p0, @p1, 1, 0, @p2, @p1, '')",
+                    userId, Now(), Crypto.HashPassword(password));
                 tx.Commit();
             }
-            return token;
         }
 
         /// <summary>Checks the password and, when it matches, sets the forms authentication cookie.</summary>
@@ -235,14 +203,6 @@ namespace WebMatrix.WebData
         static DateTime Now()
         {
             return DateTime.SpecifyKind(DateTime.UtcNow, DateTimeKind.Unspecified);
-        }
-
-        static string NewToken()
-        {
-            var bytes = new byte[16];
-            using (var rng = RandomNumberGenerator.Create())
-                rng.GetBytes(bytes);
-            return HttpServerUtility.UrlTokenEncode(bytes);
         }
     }
 }

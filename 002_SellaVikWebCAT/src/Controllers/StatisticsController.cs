@@ -153,6 +153,7 @@ namespace SellaVik.Web.CAT.Controllers
                     MultiActuacion.Add(multipleDemand);
                 }
             }
+            m.Result = _Statistics.GetInterventions(null, null, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay());
             return View(m);
         }
 

@@ -1,4 +1,5 @@
 using System.Web;
+using System.ComponentModel.DataAnnotations;
 
 namespace SellaVik.Web.CAT.Models
 {
@@ -7,8 +8,11 @@ namespace SellaVik.Web.CAT.Models
 	/// </summary>
     public enum EnumSexTypes
     {
+        [Display(Name = "No definido")]
         UNKNOWN = 0,
+        [Display(Name = "Mujer")]
         FEMALE = 1,
+        [Display(Name = "Hombre")]
         MALE = 2
     };
 

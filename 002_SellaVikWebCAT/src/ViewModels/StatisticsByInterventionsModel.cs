@@ -10,13 +10,13 @@ namespace SellaVik.Web.CAT.ViewModels {
         /// <summary>
         /// Shown as day/month/year; parsing posted input is not governed by this attribute.
         /// </summary>
-        [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy}")]
+        [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy}", ApplyFormatInEditMode = true)]
         public DateTime StartDate {
             get;
             set;
         }
 
-        [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy}")]
+        [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy}", ApplyFormatInEditMode = true)]
         public DateTime EndDate {
             get;
             set;

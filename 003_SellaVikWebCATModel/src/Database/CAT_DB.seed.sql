@@ -8,9 +8,9 @@ INSERT INTO SexTypes (SexId, SexName, SexCode, Deleted, Author, Editor, Created,
     ('5e000000-0000-4000-8000-000000000002', 'Hombre', 2, 0, 0, 0, '2024-01-01 00:00:00', '2024-01-01 00:00:00');
 
 -- Recipient types
-INSERT INTO RecipientType (RecipientTypeId, RecipientTypeName, Deleted, Author, Editor, Created, Modified) VALUES
-    ('7e000000-0000-4000-8000-000000000001', 'Persona física', 0, 0, 0, '2024-01-01 00:00:00', '2024-01-01 00:00:00'),
-    ('7e000000-0000-4000-8000-000000000002', 'Persona jurídica', 0, 0, 0, '2024-01-01 00:00:00', '2024-01-01 00:00:00');
+INSERT INTO RecipientType (RecipientTypeId, RecipientTypeName, TypeCode, Deleted, Author, Editor, Created, Modified) VALUES
+    ('7e000000-0000-4000-8000-000000000001', 'Persona física', 0, 0, 0, 0, '2024-01-01 00:00:00', '2024-01-01 00:00:00'),
+    ('7e000000-0000-4000-8000-000000000002', 'Persona jurídica', 1, 0, 0, 0, '2024-01-01 00:00:00', '2024-01-01 00:00:00');
 
 -- Applicant types
 INSERT INTO ApplicantTypes (ApplicantTypeId, ApplicantTypeName, Deleted, Author, Editor, Created, Modified) VALUES

@@ -8,6 +8,8 @@
 --   Recipients.SexType, Requests.SexType
 --                    SexTypes.SexCode of the chosen RefSexType (triggers at the end):
 --                    0 undefined, 1 women, 2 men, as the statistics count them;
+--   Recipients.RecipientType, Requests.RecipientType
+--                    RecipientType.TypeCode of the chosen RefRecipientType (triggers at the end);
 --   UserProfile.UserId, webpages_Roles.RoleId, sysdiagrams.diagram_id
 --                    INTEGER PRIMARY KEY AUTOINCREMENT;
 --   Documents.DocId, DependenceGradeTypes.DependenceGradeId, EntityTypes.EntityTypeId, JobTypes.JobTypeId,
@@ -177,6 +179,7 @@ CREATE TABLE RecipientRelations (
 CREATE TABLE RecipientType (
     RecipientTypeId uniqueidentifier NOT NULL,
     RecipientTypeName nvarchar(255) NOT NULL,
+    TypeCode int NOT NULL DEFAULT 0,
     Author int NOT NULL,
     Editor int NOT NULL,
     Created datetime NOT NULL,
@@ -580,6 +583,32 @@ END;
 CREATE TRIGGER Requests_SexType_Update AFTER UPDATE OF RefSexType ON Requests
 BEGIN
     UPDATE Requests SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0)
+    WHERE RequestId = NEW.RequestId;
+END;
+
+-- RecipientType follows the chosen recipient type (RecipientType.TypeCode: 0 individual, 1 legal entity,
+-- as Constants.RecipientType shows them).
+CREATE TRIGGER Recipients_RecipientType_Insert AFTER INSERT ON Recipients
+BEGIN
+    UPDATE Recipients SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
+    WHERE RecipientId = NEW.RecipientId;
+END;
+
+CREATE TRIGGER Recipients_RecipientType_Update AFTER UPDATE OF RefRecipientType ON Recipients
+BEGIN
+    UPDATE Recipients SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
+    WHERE RecipientId = NEW.RecipientId;
+END;
+
+CREATE TRIGGER Requests_RecipientType_Insert AFTER INSERT ON Requests
+BEGIN
+    UPDATE Requests SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
+    WHERE RequestId = NEW.RequestId;
+END;
+
+CREATE TRIGGER Requests_RecipientType_Update AFTER UPDATE OF RefRecipientType ON Requests
+BEGIN
+    UPDATE Requests SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
     WHERE RequestId = NEW.RequestId;
 END;
 
