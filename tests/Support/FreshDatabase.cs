@@ -1,6 +1,11 @@
 using System;
+using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Web;
+using System.Web.Security;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -28,6 +33,27 @@ namespace SellaVik.Web.CAT.Tests
                         command.ExecuteNonQuery();
             }
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
+            KeepTestConfiguration();
+        }
+
+        private static bool configured;
+
+        /// <summary>
+        /// On Mono the first use of System.Web (HttpRuntime, which Entity Framework touches when a
+        /// context is made) swaps the process configuration for the web one; outside a web host that
+        /// one lacks the test connection strings (the second context then fails) and roleManager.
+        /// Keeps the test configuration and gives Roles its section.
+        /// </summary>
+        private static void KeepTestConfiguration()
+        {
+            if (configured) return;
+            configured = true;
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Static;
+            FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", flags);
+            object client = system.GetValue(null);
+            RuntimeHelpers.RunClassConstructor(typeof(HttpRuntime).TypeHandle);
+            system.SetValue(null, client);
+            typeof(Roles).GetField("config", flags).SetValue(null, ConfigurationManager.GetSection("system.web/roleManager"));
         }
 
         public void Dispose()

@@ -109,7 +109,7 @@ namespace SellaVik.Web.CAT.Controllers
                 _InterventionDemands.AddInterventionDemands(itemDemand.DemandTypeId, newIntervention);
             }
 
-            return RedirectToAction("Detail", "Record", new { id = model.Record.RecordId });
+            return RedirectToAction("Detail", "Record", new { RecordId = model.Record.RecordId });
 
         }
 
@@ -197,10 +197,16 @@ namespace SellaVik.Web.CAT.Controllers
 
             foreach (var itemDemand in demands)
             {
-                _InterventionDemands.AddInterventionDemands(itemDemand.DemandTypeId, model.Intervention.InterventionId);
+                // A demand kept from before is still stored (marked deleted above): restore it instead of adding it again.
+                var kept = query.FirstOrDefault(rd => rd.RefDemandTypeId == itemDemand.DemandTypeId);
+                if (kept != null)
+                    kept.Deleted = false;
+                else
+                    _InterventionDemands.AddInterventionDemands(itemDemand.DemandTypeId, model.Intervention.InterventionId);
             }
+            _InterventionDemands.Save();
 
-            return RedirectToAction("Detail", "Record", new { id = model.Record.RecordId });
+            return RedirectToAction("Detail", "Record", new { RecordId = model.Record.RecordId });
         }
 
         public ActionResult Delete(Guid InterventionId)
@@ -219,7 +225,7 @@ namespace SellaVik.Web.CAT.Controllers
             _InterventionDemands.Save();
             _Interventions.Save();
 
-            return RedirectToAction("Detail", "Record", new { id = int1.Records.RecordId });
+            return RedirectToAction("Detail", "Record", new { RecordId = int1.Records.RecordId });
         }
     }
 }

@@ -84,6 +84,8 @@ namespace SellaVik.Web.CAT.Controllers
             var SexTypes = _SexTypes.GetAllItems().Where(s => s.Deleted == false).OrderBy(s => s.SexId);
             ViewBag.ListSex = new SelectList(SexTypes, "SexId", "SexName");
 
+            if (!ModelState.IsValid)
+                return View(model);
             SellaVik.Web.CAT.Model.Recipients recipient = new SellaVik.Web.CAT.Model.Recipients();
             recipient.RecipientIdentifier = model.RecipientIdentifier;
             recipient.RecipientLastName = model.RecipientLastName;
@@ -132,6 +134,7 @@ namespace SellaVik.Web.CAT.Controllers
             RecipientModel.RecipientActualSituation = recipient.RecipientActualSituation;
             RecipientModel.RecipientBirthDate = recipient.RecipientBirthDate;
             RecipientModel.RecipientDisabilityDescription = recipient.RecipientDisabilityDescription;
+            RecipientModel.RecipientDiagnostic = recipient.RecipientDiagnostic;
             RecipientModel.City = recipient.RecipientCity;
             RecipientModel.PostalCode = recipient.RecipientPostalCode;            
             RecipientModel.RefSexTypeID = recipient.RefSexType;
@@ -148,6 +151,8 @@ namespace SellaVik.Web.CAT.Controllers
         [HttpPost]
         public ActionResult Edit(ViewModels.RecipientModel model)
         {
+            if (!ModelState.IsValid)
+                return Edit(model.RecipientId);
             SellaVik.Web.CAT.Model.Recipients recipient = new SellaVik.Web.CAT.Model.Recipients();
             recipient.RecipientId = model.RecipientId;
             recipient.RecipientName = model.RecipientName;

@@ -222,7 +222,7 @@ namespace SellaVik.Web.CAT.Controllers
             };
             Response.AppendHeader("Content-Disposition", cd.ToString());
 
-            return File(filePath, document.DocExtension);
+            return File(filePath, MimeMapping.GetMimeMapping(document.DocName));
         }
 
         /// <summary>

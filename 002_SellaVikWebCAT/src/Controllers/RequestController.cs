@@ -179,7 +179,7 @@ namespace SellaVik.Web.CAT.Controllers
                 {
                     Addresses address = new Addresses();
                     address.RefRecipientId = refrecipient;
-                    address.Address = newRequest.Recipient.RecipientAddress;
+                    address.Address = newRequest.Recipient.RecipientAddress ?? String.Empty;
                     address.RecipientCity = newRequest.Recipient.RecipientCity;
                     address.RecipientEmail = newRequest.Recipient.RecipientEmail;
                     address.RecipientPostalCode = newRequest.Recipient.RecipientPostalCode;
@@ -317,7 +317,7 @@ namespace SellaVik.Web.CAT.Controllers
         {
             List<Applicants> list = new List<Applicants>();
             list = _Applicants.ListApplicant(AName);
-            ViewBag.RecId = Convert.ToInt32(Rid);
+            ViewBag.RecId = Rid;
             return PartialView(list);
         }
 
@@ -326,7 +326,7 @@ namespace SellaVik.Web.CAT.Controllers
         {
             List<Recipients> list = new List<Recipients>();
             list = _Recipients.ListRecipients(RName);
-            ViewBag.AppId = Convert.ToInt32(Aid);
+            ViewBag.AppId = Aid;
             return PartialView(list);
         }
 
@@ -499,6 +499,7 @@ namespace SellaVik.Web.CAT.Controllers
         {
             if (ModelState.IsValid)
             {
+                model.Request.RefSexType = model.Recipient.RefSexType;
                 _Requests.UpdateRequest(model.Request, model.Applicant, model.Recipient);
                 if (model.Applicant.ApplicantId != Guid.Empty)
                     _Applicants.UpdateApplicant(model.Applicant);

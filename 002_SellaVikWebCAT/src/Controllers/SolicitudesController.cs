@@ -322,7 +322,7 @@ namespace SellaVik.Web.CAT.Controllers
         {
             List<Applicants> applicants = new List<Applicants>();
             applicants = _Applicants.ListApplicant(AName);
-            ViewBag.RecId = Convert.ToInt32(Rid);
+            ViewBag.RecId = Rid;
             return PartialView(applicants);
         }
 
@@ -331,7 +331,7 @@ namespace SellaVik.Web.CAT.Controllers
         {
             List<Recipients> recipients = new List<Recipients>();
             recipients = _Recipients.ListRecipients(RName);
-            ViewBag.AppId = Convert.ToInt32(Aid);
+            ViewBag.AppId = Aid;
             return PartialView(recipients);
         }
 

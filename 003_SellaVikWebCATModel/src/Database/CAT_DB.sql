@@ -191,7 +191,7 @@ CREATE TABLE RecipientType (
 CREATE TABLE Recipients (
     RecipientId uniqueidentifier NOT NULL,
     RefRecipientType uniqueidentifier NOT NULL,
-    RecipientType int NOT NULL,
+    RecipientType int NOT NULL DEFAULT 0,
     RecipientName nvarchar(255) NOT NULL,
     RecipientLastName nvarchar(255) NOT NULL,
     RecipientFullName nvarchar(255) NOT NULL GENERATED ALWAYS AS (trim(coalesce(RecipientName, '') || ' ' || coalesce(RecipientLastName, ''))) STORED,
@@ -307,7 +307,7 @@ CREATE TABLE Requests (
     RefRecipientId uniqueidentifier NULL,
     RefApplicantType uniqueidentifier NOT NULL,
     RefRecipientType uniqueidentifier NOT NULL,
-    RecipientType int NOT NULL,
+    RecipientType int NOT NULL DEFAULT 0,
     RecipientName nvarchar(255) NOT NULL,
     RecipientLastName nvarchar(255) NOT NULL,
     RecipientFullName nvarchar(255) NOT NULL GENERATED ALWAYS AS (trim(coalesce(RecipientName, '') || ' ' || coalesce(RecipientLastName, ''))) STORED,

@@ -20,7 +20,7 @@ namespace SellaVik.Web.CAT.Model.Interfaces
         /// </summary>
         /// <param name="DocId"></param>
         /// <returns></returns>
-        Documents GetDocument(int DocId);
+        Documents GetDocument(Guid DocId);
         /// <summary>
         /// Adds a new Document
         /// </summary>
@@ -32,6 +32,6 @@ namespace SellaVik.Web.CAT.Model.Interfaces
         /// </summary>
         /// <param name="InterventionId"></param>
         /// <returns></returns>
-        List<Documents> ListDocuments(int InterventionId);
+        List<Documents> ListDocuments(Guid InterventionId);
     }
 }

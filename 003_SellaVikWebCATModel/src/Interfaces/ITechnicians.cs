@@ -7,11 +7,8 @@ namespace SellaVik.Web.CAT.Model.Interfaces
     {
         IEnumerable<Technicians> GetAllItems();
         IEnumerable<Technicians> GetDropDownItems();
-        /// <summary>
-        /// Adding a technician returns a Guid, but deleting one takes an int id.
-        /// </summary>
         Guid AddTechnician(string TechnicianName, string TecnicianLastName);
-        void DeleteTechnician(int TechnicianId);
+        void DeleteTechnician(Guid TechnicianId);
       
     }
 }

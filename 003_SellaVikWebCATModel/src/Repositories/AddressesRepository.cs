@@ -50,6 +50,11 @@ namespace SellaVik.Web.CAT.Model.Repositories
             newItem.AddressId = Guid.NewGuid();
             newItem.RefRecipientId = address.RefRecipientId;
             newItem.Address = address.Address;
+            newItem.RecipientPhone = address.RecipientPhone;
+            newItem.RecipientEmail = address.RecipientEmail;
+            newItem.RecipientPostalCode = address.RecipientPostalCode;
+            newItem.RecipientCity = address.RecipientCity;
+            newItem.RecipientRegion = address.RecipientRegion;
             newItem.Author = WebSecurity.CurrentUserId;
             newItem.Editor = WebSecurity.CurrentUserId;
             newItem.Created = DateTime.Now;

@@ -35,13 +35,15 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// <returns></returns>
         public Guid AddDocument(Documents document)
         {
-            // Only the record, intervention and name come from the argument; authorship and
-            // timestamps are set here from the signed-in user and the local clock.
+            // The record, intervention, name, extension and path come from the argument; authorship
+            // and timestamps are set here from the signed-in user and the local clock.
             Documents newDoc = new Documents();
 
             newDoc.RefRecordId = document.RefRecordId;
             newDoc.RefInterventionId = document.RefInterventionId;
             newDoc.DocName = document.DocName;
+            newDoc.DocExtension = document.DocExtension;
+            newDoc.DocPath = document.DocPath;
             newDoc.Author = WebSecurity.CurrentUserId;
             newDoc.Editor = WebSecurity.CurrentUserId;
             newDoc.Created = DateTime.Now;
@@ -60,7 +62,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         /// <param name="DocId"></param>
         /// <returns></returns>
-        public Documents GetDocument(int DocId)
+        public Documents GetDocument(Guid DocId)
         {
             Documents document = context.Documents
                 .Where(d => d.DocId.Equals(DocId))
@@ -74,7 +76,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         /// <param name="InterventionId"></param>
         /// <returns></returns>
-        public List<Documents> ListDocuments(int InterventionId)
+        public List<Documents> ListDocuments(Guid InterventionId)
         {
             // AsEnumerable loads every Documents row and filters in memory, and Count followed by
             // ToList runs the filter twice. Callers get null, not an empty list, when nothing

@@ -184,9 +184,9 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// <returns>Una lista de recipientes</returns>
         public IEnumerable<Recipients> Search(string SortOrder, bool AscOrder, int? Page)
         {
-            // Passes true for the order direction and null for every filter, so this overload
-            // returns all non-deleted recipients sorted ascending.
-            return Search(SortOrder, true, Page, null, null, null, null);
+            // Passes null for every filter, so this overload returns all non-deleted recipients in
+            // the given order.
+            return Search(SortOrder, AscOrder, Page, null, null, null, null);
         }
 
         /// <summary>
@@ -227,8 +227,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
         {
             if (!String.IsNullOrEmpty(LastName))
             {
-                // Contains runs through LINQ to Entities and becomes a SQL LIKE, so case and
-                // accent handling follow the database collation.
+                // Contains runs in memory on the loaded rows (the list is an IEnumerable), so it
+                // is case-sensitive.
                 ListRec = ListRec.Where(r => r.RecipientLastName.Contains(LastName));
             }
 
@@ -244,7 +244,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
 
             if (!String.IsNullOrEmpty(City))
             {
-                ListRec = ListRec.Where(r => r.RecipientCity.Contains(City));
+                ListRec = ListRec.Where(r => r.RecipientCity != null && r.RecipientCity.Contains(City));
             }
 
             return ListRec;

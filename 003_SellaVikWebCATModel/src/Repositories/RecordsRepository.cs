@@ -50,11 +50,11 @@ namespace SellaVik.Web.CAT.Model.Repositories
             // highest existing number. Otherwise it starts again at 1.
             if (context.Records.Where(r => r.Created.Year == rec.Created.Year).Count() > 0)
             {
-                var actualRecordCode = context.Records.AsEnumerable().Select(r => r.RecordCode);
+                var actualRecordCode = context.Records.Where(r => r.Created.Year == rec.Created.Year).AsEnumerable().Select(r => r.RecordCode);
                 int maxRecordCode = 0;
                 
-                // Every code is loaded and parsed in memory. A code whose part before "/<year>" is
-                // not numeric makes Convert.ToInt32 throw.
+                // Every code of the year is loaded and parsed in memory. A code whose part before
+                // "/<year>" is not numeric makes Convert.ToInt32 throw.
                 foreach (string RecordCode in actualRecordCode)
                 {
                     // Length - 5 drops the trailing "/" and the four-digit year. "9/2024" gives
@@ -184,7 +184,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
 
             if (!jobType.Equals(Guid.Empty) && jobType != null)
             {
-                listRec = listRec.Where(r => r.JobTypes.JobTypeId.Equals(jobType));
+                listRec = listRec.Where(r => r.RefRecordJob == jobType);
             }
 
             if (!string.IsNullOrEmpty(Applicant))
@@ -199,7 +199,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
 
             if (!string.IsNullOrEmpty(City))
             {
-                listRec = listRec.Where(r => r.RequestsReference.Value.ApplicantCity.Contains(City));
+                listRec = listRec.Where(r => r.RequestsReference.Value.ApplicantCity != null && r.RequestsReference.Value.ApplicantCity.Contains(City));
             }
 
             return listRec;
@@ -224,13 +224,13 @@ namespace SellaVik.Web.CAT.Model.Repositories
                     listRec = listRec.OrderBy(r => r.RequestsReference.Value.ApplicantFullName);
                     break;
                 case "Techinician":
-                    listRec = listRec.OrderBy(r => r.TechniciansReference.Value.TechnicianFullName);
+                    listRec = listRec.OrderBy(r => r.Technicians != null ? r.Technicians.TechnicianFullName : null);
                     break;
                 case "RecordState":
                     listRec = listRec.OrderBy(r => r.RecordState);
                     break;
                 case "JobType":
-                    listRec = listRec.OrderBy(r => r.JobTypesReference.Value.JobTypeName);
+                    listRec = listRec.OrderBy(r => r.JobTypes != null ? r.JobTypes.JobTypeName : null);
                     break;
                 case "State":
                     listRec = listRec.OrderBy(r => r.RecordState);

@@ -75,9 +75,9 @@ namespace SellaVik.Web.CAT.Model.Repositories
             // set just above from the current clock.
             if (context.Requests.Where(r => r.Created.Year == req.Created.Year).Count() > 0)
             {
-                // The latest code of the year is chosen by ordering RequestCode as text, not as a
-                // parsed number.
-                nroReq = context.Requests.Where(r => r.Created.Year == req.Created.Year).OrderByDescending(r => r.RequestCode).First().RequestCode;
+                // The latest code of the year is the longest one and, among those, the greatest as
+                // text, so "10/2024" comes before "9/2024".
+                nroReq = context.Requests.Where(r => r.Created.Year == req.Created.Year).OrderByDescending(r => r.RequestCode.Length).ThenByDescending(r => r.RequestCode).First().RequestCode;
             }
             else
             {
@@ -119,6 +119,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             req.RefSourceTypeId = request.RefSourceTypeId;
             req.RefDependenceGradeId = request.RefDependenceGradeId;
             req.RefApplicantType = request.RefApplicantType;
+            req.RefRecipientRelation = request.RefRecipientRelation;
             req.RequestComments = request.RequestComments;
             req.RequestPercentageDisability = request.RequestPercentageDisability;
 
@@ -249,11 +250,11 @@ namespace SellaVik.Web.CAT.Model.Repositories
         public DataTable GetAllItemsDT(string city, string applicant, string recipient, DateTime? dateSince, DateTime? dateUntil)
         {
             // A null recipient becomes "", and StartsWith("") matches every row, so no recipient
-            // filter then means all requests.
+            // filter then means all requests that are not deleted.
             if (recipient == null) recipient = "";
 
-            var filterSource = from r in context.Requests.AsEnumerable()
-                               where r.RecipientFullName.StartsWith(recipient)
+            var filterSource = from r in FilterRequests(context.Requests.AsEnumerable(), null, applicant, city, dateSince, dateUntil)
+                               where !r.Deleted && r.RecipientFullName.StartsWith(recipient)
                                select new
                                {
                                    r.RequestId,
@@ -305,7 +306,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
 
             if (!String.IsNullOrEmpty(city))
             {
-                listReq = listReq.Where(c => c.ApplicantCity.Contains(city));
+                listReq = listReq.Where(c => c.ApplicantCity != null && c.ApplicantCity.Contains(city));
             }
 
             if (dateSince != null)
@@ -402,7 +403,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
 
             if (!String.IsNullOrEmpty(City))
             {
-                listReq = listReq.Where(c => c.ApplicantCity.Contains(City));
+                listReq = listReq.Where(c => c.ApplicantCity != null && c.ApplicantCity.Contains(City));
             }
 
             if (dateSince != null)

@@ -66,7 +66,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// <summary>
         ///    TechnicianRepository.DeleteTechnician()
         /// </summary>
-        public void DeleteTechnician(int TechnicianId)
+        public void DeleteTechnician(Guid TechnicianId)
         {
             // FirstOrDefault gives null for an unknown id, so the next line throws
             // NullReferenceException. Deletion only sets the flag and keeps the row.

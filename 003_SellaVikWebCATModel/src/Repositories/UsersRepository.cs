@@ -45,13 +45,13 @@ namespace SellaVik.Web.CAT.Model.Repositories
         public DataTable GetAllItemsDT()
         {
             // The users are materialised first because the string building below cannot run in
-            // SQL. Column names become the DataTable headers. First() throws if a user has no
-            // role.
+            // SQL. Column names become the DataTable headers. A user with no role has an empty
+            // role cell.
             return context.UserProfile.Select(user => user).AsEnumerable().
                 Select(fs => new
                 { 
                     Usuario = fs.UserName,  
-                    Rol = fs.webpages_Roles.First().RoleName,
+                    Rol = fs.webpages_Roles.Select(r => r.RoleName).FirstOrDefault(),
                     Eliminar = "<a href='/Administration/DeleteUser?UserId=" + fs.UserId + "' " +
                                "onclick='return confirm(\"¿Esta seguro de querer eliminar?\");'>Eliminar</a>"
                 }

@@ -124,6 +124,7 @@ namespace SellaVik.Web.CAT.Model.Utilities
                     var reportPath = absoluteReportPath + request.RequestCode.Replace("/", "-");
 
                     var finalPath = reportPath + ".docx";
+                    Directory.CreateDirectory(absoluteReportPath);
                     oDoc.SaveAs(finalPath).Dispose();
                 }
             }
