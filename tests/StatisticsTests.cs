@@ -36,8 +36,8 @@ namespace SellaVik.Web.CAT.Tests
         private static string Record(string sex, DateTime created)
         {
             string record = Guid.NewGuid().ToString(), request = Guid.NewGuid().ToString(), recipient = Guid.NewGuid().ToString();
-            Sql("INSERT INTO Recipients (RecipientId, RefRecipientType, RecipientType, RecipientName, RecipientLastName, RefSexType, Author, Editor, Created, Modified)" +
-                " VALUES (@p2, '7e000000-0000-4000-8000-000000000001', 0, 'Stats', @p2, @p3, 1, 1, @p4, @p4);" +
+            Sql("INSERT INTO Recipients (RecipientId, RefRecipientType, RecipientType, RecipientIdentifier, RecipientName, RecipientLastName, RefSexType, Author, Editor, Created, Modified)" +
+                " VALUES (@p2, '7e000000-0000-4000-8000-000000000001', 0, '00000000T', 'Stats', @p2, @p3, 1, 1, @p4, @p4);" +
                 "INSERT INTO Requests (RequestId, RequestCode, RefRecipientId, RefSourceTypeId, RequestDate, ApplicantName, ApplicantLastName, RefApplicantType, RefRecipientType, RecipientType, RecipientName, RecipientLastName, RefSexType, Author, Editor, Created, Modified)" +
                 " VALUES (@p1, @p5, @p2, '50000000-0000-4000-8000-000000000001', @p4, 'Stats', @p2, 'a7000000-0000-4000-8000-000000000001', '7e000000-0000-4000-8000-000000000001', 0, 'Stats', @p2, @p3, 1, 1, @p4, @p4);" +
                 "INSERT INTO Records (RecordId, RefRequestId, RecordCode, RecordState, Author, Editor, Created, Modified) VALUES (@p0, @p1, @p5, 0, 1, 1, @p4, @p4)",
