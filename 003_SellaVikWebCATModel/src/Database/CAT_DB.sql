@@ -561,54 +561,33 @@ WITH RECURSIVE
 SELECT ROW_NUMBER() OVER (ORDER BY t.SortKey) AS row, d.DemandTypeId, d.DemandTypeName, t.DemandTypeNode, t.DemandTypeLevel
 FROM Tree t JOIN DemandTypes d ON d.DemandTypeId = t.DemandTypeId;
 
--- SexType follows the chosen sex type (SexTypes.SexCode).
-CREATE TRIGGER Recipients_SexType_Insert AFTER INSERT ON Recipients
+-- SexType and RecipientType follow the chosen sex type (SexTypes.SexCode) and recipient type
+-- (RecipientType.TypeCode: 0 individual, 1 legal entity, as Constants.RecipientType shows them).
+CREATE TRIGGER Recipients_Codes_Insert AFTER INSERT ON Recipients
 BEGIN
-    UPDATE Recipients SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0)
+    UPDATE Recipients SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0),
+        RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
     WHERE RecipientId = NEW.RecipientId;
 END;
 
-CREATE TRIGGER Recipients_SexType_Update AFTER UPDATE OF RefSexType ON Recipients
+CREATE TRIGGER Recipients_Codes_Update AFTER UPDATE OF RefSexType, RefRecipientType ON Recipients
 BEGIN
-    UPDATE Recipients SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0)
+    UPDATE Recipients SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0),
+        RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
     WHERE RecipientId = NEW.RecipientId;
 END;
 
-CREATE TRIGGER Requests_SexType_Insert AFTER INSERT ON Requests
+CREATE TRIGGER Requests_Codes_Insert AFTER INSERT ON Requests
 BEGIN
-    UPDATE Requests SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0)
+    UPDATE Requests SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0),
+        RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
     WHERE RequestId = NEW.RequestId;
 END;
 
-CREATE TRIGGER Requests_SexType_Update AFTER UPDATE OF RefSexType ON Requests
+CREATE TRIGGER Requests_Codes_Update AFTER UPDATE OF RefSexType, RefRecipientType ON Requests
 BEGIN
-    UPDATE Requests SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0)
-    WHERE RequestId = NEW.RequestId;
-END;
-
--- RecipientType follows the chosen recipient type (RecipientType.TypeCode: 0 individual, 1 legal entity,
--- as Constants.RecipientType shows them).
-CREATE TRIGGER Recipients_RecipientType_Insert AFTER INSERT ON Recipients
-BEGIN
-    UPDATE Recipients SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
-    WHERE RecipientId = NEW.RecipientId;
-END;
-
-CREATE TRIGGER Recipients_RecipientType_Update AFTER UPDATE OF RefRecipientType ON Recipients
-BEGIN
-    UPDATE Recipients SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
-    WHERE RecipientId = NEW.RecipientId;
-END;
-
-CREATE TRIGGER Requests_RecipientType_Insert AFTER INSERT ON Requests
-BEGIN
-    UPDATE Requests SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
-    WHERE RequestId = NEW.RequestId;
-END;
-
-CREATE TRIGGER Requests_RecipientType_Update AFTER UPDATE OF RefRecipientType ON Requests
-BEGIN
-    UPDATE Requests SET RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
+    UPDATE Requests SET SexType = coalesce((SELECT SexCode FROM SexTypes WHERE SexId = NEW.RefSexType), 0),
+        RecipientType = coalesce((SELECT TypeCode FROM RecipientType WHERE RecipientTypeId = NEW.RefRecipientType), 0)
     WHERE RequestId = NEW.RequestId;
 END;
 
