@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration.Provider;
 using System.Data.Common;
+using System.Linq;
 using System.Web.Security;
 
 namespace WebMatrix.WebData
@@ -24,20 +25,12 @@ namespace WebMatrix.WebData
 
         public override void CreateRole(string roleName)
         {
-            if (string.IsNullOrEmpty(roleName))
-                throw new ArgumentException("Role name is empty.", "roleName");
-            using (DbConnection conn = WebSecurity.OpenConnection())
-            {
-                if (GetRoleId(conn, null, roleName) != -1)
-                    throw new ProviderException("Role '" + roleName + "' already exists.");
-                WebSecurity.Execute(conn, null, "INSERT INTO webpages_Roles (RoleName) VALUES (@p0)", roleName);
-            }
+            throw new NotSupportedException();
         }
 
         public override bool RoleExists(string roleName)
         {
-            using (DbConnection conn = WebSecurity.OpenConnection())
-                return GetRoleId(conn, null, roleName) != -1;
+            throw new NotSupportedException();
         }
 
         public override string[] GetAllRoles()
@@ -59,45 +52,20 @@ namespace WebMatrix.WebData
 
         public override bool IsUserInRole(string username, string roleName)
         {
-            using (DbConnection conn = WebSecurity.OpenConnection())
-            {
-                object count = WebSecurity.Scalar(conn, null,
-                    "SELECT COUNT(*) FROM webpages_UsersInRoles ur " +
-                    "JOIN webpages_Roles r ON r.RoleId = ur.RoleId " +
-                    "JOIN " + WebSecurity.UserTable + " u ON u." + WebSecurity.UserIdColumn + " = ur.UserId " +
-                    "WHERE u." + WebSecurity.UserNameColumn + " = @p0 COLLATE NOCASE AND r.RoleName = @p1 COLLATE NOCASE",
-                    username, roleName);
-                return Convert.ToInt32(count) > 0;
-            }
+            return GetRolesForUser(username).Contains(roleName, StringComparer.OrdinalIgnoreCase);
         }
 
         /// <summary>Links every user to every role; links that already exist are left as they are.</summary>
         public override void AddUsersToRoles(string[] usernames, string[] roleNames)
         {
-            using (DbConnection conn = WebSecurity.OpenConnection())
-            using (DbTransaction tx = conn.BeginTransaction())
-            {
-                foreach (int userId in UserIds(conn, tx, usernames))
-                    foreach (int roleId in RoleIds(conn, tx, roleNames))
-                        WebSecurity.Execute(conn, tx,
-                            "INSERT INTO webpages_UsersInRoles (UserId, RoleId) SELECT @p0, @p1 " +
-                            "WHERE NOT EXISTS (SELECT 1 FROM webpages_UsersInRoles WHERE UserId = @p0 AND RoleId = @p1)",
-                            userId, roleId);
-                tx.Commit();
-            }
+            ForEachLink(usernames, roleNames,
+                "INSERT INTO webpages_UsersInRoles (UserId, RoleId) SELECT @p0, @p1 " +
+                "WHERE NOT EXISTS (SELECT 1 FROM webpages_UsersInRoles WHERE UserId = @p0 AND RoleId = @p1)");
         }
 
         public override void RemoveUsersFromRoles(string[] usernames, string[] roleNames)
         {
-            using (DbConnection conn = WebSecurity.OpenConnection())
-            using (DbTransaction tx = conn.BeginTransaction())
-            {
-                foreach (int userId in UserIds(conn, tx, usernames))
-                    foreach (int roleId in RoleIds(conn, tx, roleNames))
-                        WebSecurity.Execute(conn, tx,
-                            "DELETE FROM webpages_UsersInRoles WHERE UserId = @p0 AND RoleId = @p1", userId, roleId);
-                tx.Commit();
-            }
+            ForEachLink(usernames, roleNames, "DELETE FROM webpages_UsersInRoles WHERE UserId = @p0 AND RoleId = @p1");
         }
 
         public override bool DeleteRole(string roleName, bool throwOnPopulatedRole)
@@ -115,34 +83,30 @@ namespace WebMatrix.WebData
             throw new NotSupportedException();
         }
 
-        static int GetRoleId(DbConnection conn, DbTransaction tx, string roleName)
+        /// <summary>Runs sql (@p0 user id, @p1 role id) for every user and role, in one transaction.</summary>
+        static void ForEachLink(string[] usernames, string[] roleNames, string sql)
         {
-            object id = WebSecurity.Scalar(conn, tx,
-                "SELECT RoleId FROM webpages_Roles WHERE RoleName = @p0 COLLATE NOCASE", roleName);
-            return id == null || id is DBNull ? -1 : Convert.ToInt32(id);
-        }
-
-        static List<int> UserIds(DbConnection conn, DbTransaction tx, string[] usernames)
-        {
-            var ids = new List<int>();
-            foreach (string name in usernames)
+            using (DbConnection conn = WebSecurity.OpenConnection())
+            using (DbTransaction tx = conn.BeginTransaction())
             {
-                int id = WebSecurity.GetUserId(conn, tx, name);
-                if (id == -1)
-                    throw new ProviderException("User '" + name + "' was not found.");
-                ids.Add(id);
+                List<int> userIds = Ids(usernames, "User", name => WebSecurity.GetUserId(conn, tx, name));
+                List<int> roleIds = Ids(roleNames, "Role", name => Convert.ToInt32(WebSecurity.Scalar(conn, tx,
+                    "SELECT coalesce((SELECT RoleId FROM webpages_Roles WHERE RoleName = @p0 COLLATE NOCASE), -1)", name)));
+                foreach (int userId in userIds)
+                    foreach (int roleId in roleIds)
+                        WebSecurity.Execute(conn, tx, sql, userId, roleId);
+                tx.Commit();
             }
-            return ids;
         }
 
-        static List<int> RoleIds(DbConnection conn, DbTransaction tx, string[] roleNames)
+        static List<int> Ids(string[] names, string kind, Func<string, int> lookUp)
         {
             var ids = new List<int>();
-            foreach (string name in roleNames)
+            foreach (string name in names)
             {
-                int id = GetRoleId(conn, tx, name);
+                int id = lookUp(name);
                 if (id == -1)
-                    throw new ProviderException("Role '" + name + "' was not found.");
+                    throw new ProviderException(kind + " '" + name + "' was not found.");
                 ids.Add(id);
             }
             return ids;
