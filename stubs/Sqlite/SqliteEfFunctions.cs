@@ -13,14 +13,12 @@ namespace SellaVik.Web.CAT.Model
     /// System.Data.SQLite.Linq translates String.StartsWith/Contains/IndexOf to CHARINDEX(needle, haystack[, start]),
     /// which only exists in the SQLite.Interop build of SQLite (extension-functions.c). e_sqlite3 / Debian's
     /// libsqlite3 lack it ("no such function: CHARINDEX"), so it is supplied here as a managed SQLite function.
-    /// Returns the 1-based position of needle in haystack, 0 if absent, NULL if an argument is NULL.
+    /// Returns the 1-based position of needle in haystack (ordinal, case-sensitive), 0 if absent, NULL if an
+    /// argument is NULL.
     /// </summary>
     [SQLiteFunction(Name = "CHARINDEX", Arguments = -1, FuncType = FunctionType.Scalar)]
     public sealed class CharIndexFunction : SQLiteFunction
     {
-        /// <summary>Ordinal (case-sensitive, like LINQ to Objects and SQLite.Interop's charindex) by default.</summary>
-        public static StringComparison Comparison = StringComparison.Ordinal;
-
         public override object Invoke(object[] args)
         {
             if (args == null || args.Length < 2 || args.Length > 3) return DBNull.Value;
@@ -30,7 +28,7 @@ namespace SellaVik.Web.CAT.Model
             int start = 1;
             if (args.Length == 3 && !IsNull(args[2])) start = Math.Max(1, Convert.ToInt32(args[2], CultureInfo.InvariantCulture));
             if (start - 1 > haystack.Length) return 0L;
-            return (long)(haystack.IndexOf(needle, start - 1, Comparison) + 1);
+            return (long)(haystack.IndexOf(needle, start - 1, StringComparison.Ordinal) + 1);
         }
 
         static bool IsNull(object o) { return o == null || o is DBNull; }
