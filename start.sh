@@ -20,6 +20,7 @@ if [ ! -f "$DB" ]; then
 fi
 cat > "$RUN/nginx.conf" <<CONF
 daemon on;
+user $(id -un) $(id -gn);
 pid $RUN/nginx.pid;
 error_log $RUN/error.log;
 events {}

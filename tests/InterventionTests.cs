@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -62,6 +63,9 @@ namespace SellaVik.Web.CAT.Tests
                 var response = session.Post("Intervention/Edit", form);
                 Assert.Equal("/Record/Detail?RecordId=" + record[0], response.Headers.Location.OriginalString);
                 Assert.Contains("<td>" + Info + "</td>", session.GetText("Record/Detail?RecordId=" + record[0]));
+                foreach (string demand in form.Keys.Where(k => k.StartsWith("MultDemand")).ToList())
+                    form.Remove(demand);
+                Assert.Equal(HttpStatusCode.Found, session.Post("Intervention/Edit", form).StatusCode);
 
                 response = session.Get("Intervention/Delete?InterventionId=" + id);
                 Assert.Equal("/Record/Detail?RecordId=" + record[0], response.Headers.Location.OriginalString);

@@ -16,7 +16,7 @@ namespace SellaVik.Web.CAT.Tests
             {
                 { "RefRecipientType", "7e000000-0000-4000-8000-000000000002" }, { "RecipientIdentifier", "12345678Z" },
                 { "RecipientName", name }, { "RecipientLastName", lastName }, { "RefSexTypeID", sex },
-                { "RecipientBirthDate", "03/04/1950" }, { "City", "Vigo" }
+                { "RecipientBirthDate", "03/04/1950" }, { "City", "Vigo" }, { "RecipientActualSituation", "Vive solo" }
             };
         }
 
@@ -43,6 +43,7 @@ namespace SellaVik.Web.CAT.Tests
                 Assert.Contains("<td>Persona Jur&#237;dica</td>", detail);
                 Assert.Contains("<td>Mujer</td>", detail);
                 Assert.Contains("03/04/1950", detail);
+                Assert.Contains("<td>Vive solo</td>", detail);
             }
         }
 
@@ -56,10 +57,12 @@ namespace SellaVik.Web.CAT.Tests
                 var form = Form("Luisa", lastName, Man);
                 form["RecipientId"] = id;
                 form["City"] = "Ourense";
+                form["RefRecipientType"] = "7e000000-0000-4000-8000-000000000001";
                 Assert.Equal(HttpStatusCode.Found, session.Post("Recipient/Edit", form).StatusCode);
                 string detail = session.GetText("Recipient/Detail?RecipientId=" + id);
                 Assert.Contains("<td>Ourense</td>", detail);
                 Assert.Contains("<td>Hombre</td>", detail);
+                Assert.Contains("<td>Persona F&#237;sica</td>", detail);
 
                 Assert.Equal(HttpStatusCode.Found, session.Get("Recipient/Delete?RecipientId=" + id).StatusCode);
                 Assert.DoesNotContain("<td>" + lastName + "</td>", Search(session, lastName));

@@ -87,7 +87,7 @@ namespace SellaVik.Web.CAT.Tests
             using (var session = WebSession.LoggedIn())
             {
                 string recordId = NewRecord(session, "Doc" + Guid.NewGuid().ToString("N"))[0];
-                var pdf = new byte[3000];
+                var pdf = new byte[30000];
                 new Random().NextBytes(pdf);
                 foreach (var file in new[] { Tuple.Create("informe.pdf", pdf), Tuple.Create("nota.txt", Encoding.UTF8.GetBytes("nota")) })
                 {

@@ -62,7 +62,7 @@ namespace SellaVik.Web.CAT.Tests
                 { "Disabilities[0].check", "true" }, { "ListRFS[5].check", "true" }, { "ListRFS[5].Description", "Usa andador" }
             };
             if (recId == null)
-                foreach (var v in new Dictionary<string, string> { { "Recipient.RecipientName", recipient }, { "Recipient.RecipientLastName", "Recibe" }, { "Recipient.RecipientIdentifier", dni } })
+                foreach (var v in new Dictionary<string, string> { { "Recipient.RecipientName", recipient }, { "Recipient.RecipientLastName", "Recibe" }, { "Recipient.RecipientIdentifier", dni }, { "Recipient.RecipientRegion", "Asturias" } })
                     values.Add(v.Key, v.Value);
             if (controller == "Request")
                 foreach (var v in new Dictionary<string, string> { { "Request.RefRecipientRelation", "4e100000-0000-4000-8000-000000000002" }, { "MultDemand[0].check", "true" } })
@@ -123,11 +123,14 @@ namespace SellaVik.Web.CAT.Tests
                 for (int i = 0; i < 2; i++)
                 {
                     var report = ReportFields(codes[i]);
-                    Assert.Equal(new[] { name + (i == 0 ? "a" : "b") + " Solicita", "Familiar", name + (i == 0 ? "a" : "b") + "ville", name + " Recibe", dni, "Cantabria" },
+                    Assert.Equal(new[] { name + (i == 0 ? "a" : "b") + " Solicita", "Familiar", name + (i == 0 ? "a" : "b") + "ville", name + " Recibe", dni, "Asturias" },
                         new[] { report["SolName"], report["RelBen"], report["SolPob"], report["BenName"], report["BenDNI"], report["BenProv"] });
                     Assert.Contains("☒ Presencial", report["ContentSourcesTypes"]);
                     Assert.Contains("☒ Movilidad: Usa andador", report["ContentFunctionalLimitations"]);
+                    Assert.Contains("☒ Física", report["ContentDisabilities"]);
                 }
+                // The same DNI typed as a new recipient joins the same record.
+                Assert.Equal(first.Headers.Location, Create(session, "Request", name + "c", name, dni, "2026-03-16").Headers.Location);
                 Assert.Contains("Relación: Hijo/a", session.GetText("Request/DetailRequest?RequestId=" + Search(session, "Applicant", name + "b").Single()[1]));
             }
         }
@@ -144,6 +147,8 @@ namespace SellaVik.Web.CAT.Tests
                 Assert.Contains("Introduce el nombre del solicitante", page);
                 Assert.Contains("Introduce la fecha de solicitud", page);
                 Assert.Contains("value=\"" + name + "\"", page);
+                Func<string, string> limitations = html => string.Join(",", Regex.Matches(html, "ListRFS\\[\\d+\\]\\.check\"[^>]*>(?:<input[^>]*>)? ([^<]+)</label>").Cast<Match>().Select(m => m.Groups[1].Value));
+                Assert.Equal(limitations(session.GetText("Request/Create")), limitations(page));
                 Assert.Contains("El formato del DNI es incorrecto", Create(session, "Request", name, name, "1234", "2026-03-02").Content.ReadAsStringAsync().Result);
                 Assert.Empty(Search(session, "Recipient", name));
             }
@@ -176,8 +181,14 @@ namespace SellaVik.Web.CAT.Tests
             {
                 string name = Unique();
                 Create(session, "Request", name, name, NewDni(), "2026-03-02");
-                string id = RequestId(session, name);
-                var fields = FormFields(session.GetText("Request/Edit?RequestId=" + id), "/Request/Edit");
+                string id = RequestId(session, name), grade = "d6000000-0000-4000-8000-000000000002";
+                string recId = Regex.Match(session.GetText("Request/GetRecipientName?term=" + name), "\"RecipientId\":\"([^\"]+)\"").Groups[1].Value;
+                var recipient = FormFields(session.GetText("Recipient/Edit?RecipientId=" + recId), "/Recipient/Edit");
+                Set(recipient, "RefDependenceGradeId", grade);
+                session.Post("Recipient/Edit", recipient);
+                string edit = session.GetText("Request/Edit?RequestId=" + id);
+                Assert.Matches("name=\"Disabilities\\[0\\]\\.check\"[^>]*disabled|disabled[^>]*name=\"Disabilities\\[0\\]\\.check\"", edit);
+                var fields = FormFields(edit, "/Request/Edit");
                 Set(fields, "Request.RequestComments", "Nueva cita " + name);
                 Set(fields, "Applicant.ApplicantPhone", "600123456");
                 var response = session.Post("Request/Edit", fields);
@@ -185,6 +196,7 @@ namespace SellaVik.Web.CAT.Tests
                 string detail = session.GetText("Request/Detail?RequestId=" + id);
                 Assert.Contains("Nueva cita " + name, detail);
                 Assert.Contains("600123456", detail);
+                Assert.Contains("selected=\"selected\" value=\"" + grade + "\"", session.GetText("Recipient/Edit?RecipientId=" + recId));
             }
         }
 
@@ -252,6 +264,11 @@ namespace SellaVik.Web.CAT.Tests
                 Assert.StartsWith("<table class=\"datatable\">", grid.Trim());
                 Assert.Contains(name + "a Solicita", grid);
                 Assert.Contains("/Request/DetailRequest?RequestId=" + RequestId(session, name), grid);
+                var report = session.Get(WebUtility.HtmlDecode(Regex.Match(grid, "href=\"/([^\"]*)\" >Imprimir word").Groups[1].Value));
+                Assert.Equal("application/vnd.openxmlformats-officedocument.wordprocessingml.document", report.Content.Headers.ContentType.MediaType);
+                using (var doc = WordprocessingDocument.Open(new MemoryStream(report.Content.ReadAsByteArrayAsync().Result), false))
+                    Assert.Contains(name + "a Solicita", doc.MainDocumentPart.Document.Body.InnerText);
+                Assert.Equal(HttpStatusCode.NotFound, session.Get("Request/PrintRequest?RequestCode=0/1999").StatusCode);
                 Assert.DoesNotContain(name, session.GetText("Request/SearchRequest?Recipient=" + name + "&City=Nowhere" + name));
             }
         }

@@ -27,6 +27,7 @@ namespace SellaVik.Web.CAT.Tests
                 string home = session.GetText("");
                 Assert.Contains("Cerrar sesi", home);
                 Assert.Contains("href=\"/Request\"", home);
+                Assert.Equal(HttpStatusCode.OK, session.Get("Content/Site.css").StatusCode);
             }
         }
 

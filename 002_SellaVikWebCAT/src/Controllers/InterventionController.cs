@@ -185,6 +185,11 @@ namespace SellaVik.Web.CAT.Controllers
             var demands = new List<DemandTypes>();
             DemandTypes demandType = null;
 
+            if (model.MultDemand == null)
+            {
+                model.MultDemand = new List<MultipleDemand>();
+            }
+
             foreach (var item in model.MultDemand)
             {
                 if (item.check)

@@ -98,6 +98,7 @@ namespace SellaVik.Web.CAT.Controllers
             recipient.RecipientRegion = model.Region;
             recipient.RecipientDiagnostic = model.RecipientDiagnostic;
             recipient.RecipientDisabilityDescription = model.RecipientDisabilityDescription;
+            recipient.RecipientActualSituation = model.RecipientActualSituation;
             recipient.RefSexType = model.RefSexTypeID;
             recipient.RefRecipientType = model.RefRecipientType;
             recipient.RecipientAddress = model.Address;
@@ -169,6 +170,7 @@ namespace SellaVik.Web.CAT.Controllers
             recipient.RecipientDisabilityDescription = model.RecipientDisabilityDescription;
             recipient.RecipientActualSituation = model.RecipientActualSituation;            
             recipient.RefSexType = model.RefSexTypeID;
+            recipient.RefRecipientType = model.RefRecipientType;
             recipient.RefDependenceGradeId = model.RefDependenceGradeId;
 
             if (ModelState.IsValid)

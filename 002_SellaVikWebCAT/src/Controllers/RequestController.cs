@@ -237,26 +237,23 @@ namespace SellaVik.Web.CAT.Controllers
                     var list = _Records.GetAllItems();
                     var listRequest = _Requests.GetAllItems().Where(req =>
                     {
-                        return req.RefRecipientId == refrecipient;
+                        return req.RecipientIdentifier == r.RecipientIdentifier;
                     });
                     var query = from rc in list
                                 join rq in listRequest on rc.RefRequestId equals rq.RequestId
-                                where (rq.RefRecipientId == refrecipient)
                                 select rc.RecordId;
                     Rec = query.FirstOrDefault();
                 }
                 _Requests.UpdateRecordRequest(Rec, idRequest);
                 if (newRequest.Disabilities != null)
                 {
-                    if (recipientEnd == null)
+                    foreach (var item in newRequest.Disabilities)
                     {
-                        foreach (var item in newRequest.Disabilities)
+                        if (item.check)
                         {
-                            if (item.check)
-                            {
+                            if (recipientEnd == null)
                                 _RecipientDisabilities.AddRecipientDisability(item.DisabilityId, refrecipient);
-                                _RequestDisability.AddRequestDisability(item.DisabilityId, idRequest);
-                            }
+                            _RequestDisability.AddRequestDisability(item.DisabilityId, idRequest);
                         }
                     }
                 }
@@ -282,7 +279,7 @@ namespace SellaVik.Web.CAT.Controllers
                     newRequest.Disabilities.Add(multipleD);
                 }
                 List<MultipleRequestFunctionalLimitations> mrfs = new List<MultipleRequestFunctionalLimitations>();
-                List<FunctionalLimitationsTypes> functionalList = _FunctionalLimitationType.GetAllItems().Where(f => f.Deleted == false).ToList();
+                List<FunctionalLimitationsTypes> functionalList = _FunctionalLimitationType.GetAllItems().Where(f => f.Deleted == false).OrderBy(f => f.FunctionalLimitationTypeName).ToList();
                 if (functionalList != null)
                 {
                     foreach (var rd in functionalList)
@@ -310,6 +307,21 @@ namespace SellaVik.Web.CAT.Controllers
             RequestIndexModel r = new RequestIndexModel();
             r.Requests = requests;
             return PartialView("Index", r);
+        }
+
+        /// <summary>
+        /// Sends the Word report that Create wrote for the request as a download.
+        /// </summary>
+        [Authorize]
+        public ActionResult PrintRequest(string RequestCode)
+        {
+            string fileName = RequestCode.Replace("/", "-") + ".docx";
+            string filePath = Server.MapPath(ConfigurationManager.AppSettings["PathDocuments"]) + fileName;
+            if (!System.IO.File.Exists(filePath))
+                return HttpNotFound();
+            var cd = new System.Net.Mime.ContentDisposition { FileName = fileName, Inline = false };
+            Response.AppendHeader("Content-Disposition", cd.ToString());
+            return File(filePath, MimeMapping.GetMimeMapping(fileName));
         }
 
         [Authorize]

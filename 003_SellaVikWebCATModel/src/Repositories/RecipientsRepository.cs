@@ -100,6 +100,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             Rec.RecipientDiagnostic = recipient.RecipientDiagnostic;
             Rec.RecipientEmail = recipient.RecipientEmail;
             Rec.RefSexType = recipient.RefSexType;
+            Rec.RefRecipientType = recipient.RefRecipientType;
             Rec.RecipientDisabilityDescription = recipient.RecipientDisabilityDescription;
             Rec.RecipientPostalCode = recipient.RecipientPostalCode;
             Rec.RefDependenceGradeId = recipient.RefDependenceGradeId;

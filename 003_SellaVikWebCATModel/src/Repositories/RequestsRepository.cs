@@ -277,7 +277,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
 
                                      Details = string.Format("<a href=\"/Request/DetailRequest?RequestId={0}\" >Detalle</a>",
                                         fs.RequestId),                                
-                                     PrintWord = string.Format("<a href=\"/Request/PrintRequest\" >Imprimir word</a>",
+                                     PrintWord = string.Format("<a href=\"/Request/PrintRequest?RequestCode={0}\" >Imprimir word</a>",
                                         fs.RequestCode),
                                      Delete = String.Format("<input type=\"submit\" name=\"{2}\" value=\"{0}\" onclick=\"var s = document.getElementById('id'); s.value = '{1}'; var b = document.getElementById('ButtonAction'); b.value = '{2}'; return confirm('{3}');\"/>"
                                                                         , "Eliminar", fs.RequestCode.ToString(), "Eliminación", "¿Seguro que desea eliminar?")

@@ -94,9 +94,7 @@ namespace SellaVik.Web.CAT.Model.Utilities
                         ContentReplace(oDoc.MainDocumentPart, "BenAddr", string.IsNullOrEmpty(beneficiario.RecipientAddress) ? "" : beneficiario.RecipientAddress);
                         ContentReplace(oDoc.MainDocumentPart, "BenPob", string.IsNullOrEmpty(beneficiario.RecipientCity) ? "" : beneficiario.RecipientCity);
                         ContentReplace(oDoc.MainDocumentPart, "BenPostal", string.IsNullOrEmpty(beneficiario.RecipientPostalCode) ? "" : beneficiario.RecipientPostalCode);
-                        // This field is always filled with the fixed text "Cantabria", whatever
-                        // the beneficiary's own region is.
-                        ContentReplace(oDoc.MainDocumentPart, "BenProv", "Cantabria");
+                        ContentReplace(oDoc.MainDocumentPart, "BenProv", string.IsNullOrEmpty(beneficiario.RecipientRegion) ? "" : beneficiario.RecipientRegion);
                         ContentReplace(oDoc.MainDocumentPart, "BenDiag", string.IsNullOrEmpty(beneficiario.RecipientDiagnostic) ? "" : beneficiario.RecipientDiagnostic);
                         ContentReplace(oDoc.MainDocumentPart, "BenSitAct", string.IsNullOrEmpty(beneficiario.RecipientActualSituation) ? "" : beneficiario.RecipientActualSituation);
 
