@@ -94,6 +94,12 @@ namespace SellaVik.Web.CAT.Tests
             return Search(session, "Recipient", recipient).Single()[1];
         }
 
+        /// <summary>Id of the first recipient whose name starts with name, from the autocomplete JSON.</summary>
+        private static string RecipientId(WebSession session, string name)
+        {
+            return Regex.Match(session.GetText("Request/GetRecipientName?term=" + name), "\"RecipientId\":\"([^\"]+)\"").Groups[1].Value;
+        }
+
         private static Dictionary<string, string> ReportFields(string code)
         {
             string path = Path.Combine(Environment.GetEnvironmentVariable("CAT_TEST_WEB_ROOT"), "App_Data", "Reports", code.Replace("/", "-") + ".docx");
@@ -111,7 +117,7 @@ namespace SellaVik.Web.CAT.Tests
                 var first = Create(session, "Request", name + "a", name, dni, "2026-03-02");
                 Assert.Equal(HttpStatusCode.Found, first.StatusCode);
                 Assert.StartsWith("/Record/Detail?RecordId=", first.Headers.Location.OriginalString);
-                string recId = Regex.Match(session.GetText("Request/GetRecipientName?term=" + name), "\"RecipientId\":\"([^\"]+)\"").Groups[1].Value;
+                string recId = RecipientId(session, name);
                 Assert.Contains("value=\"" + dni + "\"", session.GetText("Request/Create?RecId=" + recId));
                 var second = Create(session, "Request", name + "b", null, null, "2026-03-09", recId);
                 Assert.Equal(first.Headers.Location, second.Headers.Location);
@@ -182,7 +188,7 @@ namespace SellaVik.Web.CAT.Tests
                 string name = Unique();
                 Create(session, "Request", name, name, NewDni(), "2026-03-02");
                 string id = RequestId(session, name), grade = "d6000000-0000-4000-8000-000000000002";
-                string recId = Regex.Match(session.GetText("Request/GetRecipientName?term=" + name), "\"RecipientId\":\"([^\"]+)\"").Groups[1].Value;
+                string recId = RecipientId(session, name);
                 var recipient = FormFields(session.GetText("Recipient/Edit?RecipientId=" + recId), "/Recipient/Edit");
                 Set(recipient, "RefDependenceGradeId", grade);
                 session.Post("Recipient/Edit", recipient);
@@ -243,7 +249,7 @@ namespace SellaVik.Web.CAT.Tests
                 string name = Unique();
                 Create(session, "Request", name + "a", name + "r", NewDni(), "2026-03-02");
                 string appId = Regex.Match(session.GetText("Request/GetApplicantName?term=" + name), "\"ApplicantId\":\"([^\"]+)\"").Groups[1].Value;
-                string recId = Regex.Match(session.GetText("Request/GetRecipientName?term=" + name), "\"RecipientId\":\"([^\"]+)\"").Groups[1].Value;
+                string recId = RecipientId(session, name);
                 Assert.Contains("/Request/Create?AppId=" + appId + "&amp;RecId=" + recId, session.GetText("Request/SearchApplicant?AName=" + name + "a&Rid=" + recId));
                 Assert.Contains("/Request/Create?RecId=" + recId + "&amp;AppId=" + appId, session.GetText("Request/SearchRecipient?RName=" + name + "r&Aid=" + appId));
                 var props = session.Post("Request/GetApplicantProperties", new Dictionary<string, string> { { "id", appId } });

@@ -315,13 +315,11 @@ namespace SellaVik.Web.CAT.Controllers
         [Authorize]
         public ActionResult PrintRequest(string RequestCode)
         {
-            string fileName = RequestCode.Replace("/", "-") + ".docx";
+            string fileName = Reports.ReportFileName(RequestCode);
             string filePath = Server.MapPath(ConfigurationManager.AppSettings["PathDocuments"]) + fileName;
             if (!System.IO.File.Exists(filePath))
                 return HttpNotFound();
-            var cd = new System.Net.Mime.ContentDisposition { FileName = fileName, Inline = false };
-            Response.AppendHeader("Content-Disposition", cd.ToString());
-            return File(filePath, MimeMapping.GetMimeMapping(fileName));
+            return File(filePath, MimeMapping.GetMimeMapping(fileName), fileName);
         }
 
         [Authorize]

@@ -116,16 +116,21 @@ namespace SellaVik.Web.CAT.Model.Utilities
                         ContentDemandTypes(oDoc.MainDocumentPart, demandTypes, demandReques);
 
                     }
-                    // RequestCode may contain '/', which is a path separator. Replacing it with
-                    // '-' keeps the name a single file name. For example, "12/2011" becomes
-                    // "12-2011".
-                    var reportPath = absoluteReportPath + request.RequestCode.Replace("/", "-");
-
-                    var finalPath = reportPath + ".docx";
+                    var finalPath = absoluteReportPath + ReportFileName(request.RequestCode);
                     Directory.CreateDirectory(absoluteReportPath);
                     oDoc.SaveAs(finalPath).Dispose();
                 }
             }
+        }
+
+        /// <summary>
+        /// File name of a request's report. RequestCode may contain '/', which is a path separator.
+        /// Replacing it with '-' keeps the name a single file name. For example, "12/2011" becomes
+        /// "12-2011.docx".
+        /// </summary>
+        public static string ReportFileName(string RequestCode)
+        {
+            return RequestCode.Replace("/", "-") + ".docx";
         }
         /// <summary>
         /// Builds a Word 2010 checkbox content control whose visible glyph is chosen by check. Each
