@@ -276,6 +276,12 @@ namespace SellaVik.Web.CAT.Tests
                     Assert.Contains(name + "a Solicita", doc.MainDocumentPart.Document.Body.InnerText);
                 Assert.Equal(HttpStatusCode.NotFound, session.Get("Request/PrintRequest?RequestCode=0/1999").StatusCode);
                 Assert.DoesNotContain(name, session.GetText("Request/SearchRequest?Recipient=" + name + "&City=Nowhere" + name));
+                // A stored value is shown as text, and search text with wildcards is looked for as it is.
+                StatisticsTests.Sql("UPDATE Requests SET ApplicantName = @p0 WHERE RecipientName = @p1", name + "<br />a", name);
+                grid = session.GetText("Request/SearchRequest?Recipient=" + name + "&sort=RequestCode&search=" + name);
+                Assert.Contains(name + "&lt;br /&gt;a Solicita", grid);
+                Assert.Contains("/Request/DetailRequest?RequestId=", grid);
+                Assert.Equal(HttpStatusCode.OK, session.Get("Request/SearchRequest?Recipient=" + name + "&sort=RequestCode&search=a*b[").StatusCode);
             }
         }
 

@@ -17,7 +17,7 @@ namespace SellaVik.Web.CAT.Tests
         private const string Woman = "5e000000-0000-4000-8000-000000000001", Man = "5e000000-0000-4000-8000-000000000002";
         private const string Demand = "de000000-0000-4000-8000-000000000001";
 
-        private static void Sql(string sql, params object[] values)
+        internal static void Sql(string sql, params object[] values)
         {
             string db = Path.Combine(Environment.GetEnvironmentVariable("CAT_TEST_WEB_ROOT"), "App_Data", "CAT_DB.sqlite");
             using (var connection = new SQLiteConnection("Data Source=" + db))
@@ -91,10 +91,15 @@ namespace SellaVik.Web.CAT.Tests
             using (var session = WebSession.LoggedIn())
             {
                 string record = Record(Woman, new DateTime(2002, 6, 1));
-                string inside = "I" + Guid.NewGuid().ToString("N"), outside = "I" + Guid.NewGuid().ToString("N");
-                foreach (var item in new[] { Tuple.Create(inside, "2002-06-20 10:00:00"), Tuple.Create(outside, "2002-07-01 10:00:00") })
+                string inside = "I" + Guid.NewGuid().ToString("N"), outside = "I" + Guid.NewGuid().ToString("N"), otherDemand = "I" + Guid.NewGuid().ToString("N");
+                foreach (var item in new[] { Tuple.Create(inside, "2002-06-20 10:00:00"), Tuple.Create(outside, "2002-07-01 10:00:00"), Tuple.Create(otherDemand, "2002-06-21 10:00:00") })
+                {
+                    string id = Guid.NewGuid().ToString();
                     Sql("INSERT INTO Interventions (InterventionId, RefRecordId, InterventionCode, RefInterventionTechnician, RefInterventionDemand, InterventionOpeningDate, InterventionDate, RefInterventionStatus, Author, Editor, Created, Modified)" +
-                        " VALUES (@p0, @p1, @p2, '7ec00000-0000-4000-8000-000000000001', @p3, @p4, @p4, @p0, 1, 1, @p4, @p4)", Guid.NewGuid().ToString(), record, item.Item1, Demand, item.Item2);
+                        " VALUES (@p0, @p1, @p2, '7ec00000-0000-4000-8000-000000000001', @p3, @p4, @p4, @p0, 1, 1, @p4, @p4)", id, record, item.Item1, Demand, item.Item2);
+                    if (item.Item1 != otherDemand)
+                        Sql("INSERT INTO InterventionDemands (RefDemandTypeId, RefInterventionId, Author, Created, Editor, Modified) VALUES (@p0, @p1, 1, @p2, 1, @p2)", Demand, id, item.Item2);
+                }
                 Assert.Contains("name=\"MultActuacion[0].DemandType.DemandTypeId\"", session.GetText("Statistics/ByInterventions"));
                 var form = Dates("01/06/2002", "30/06/2002");
                 form.Add("MultDemand[0].check", "true");
@@ -106,6 +111,7 @@ namespace SellaVik.Web.CAT.Tests
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.Contains(inside, page);
                 Assert.DoesNotContain(outside, page);
+                Assert.DoesNotContain(otherDemand, page);
                 Assert.Matches("checked=\"checked\"[^>]* name=\"MultDemand\\[0\\]\\.check\"", page);
             }
         }
@@ -115,6 +121,7 @@ namespace SellaVik.Web.CAT.Tests
         {
             using (var session = WebSession.LoggedIn())
             {
+                string record = Record(Woman, new DateTime(2003, 8, 8));
                 string page = session.GetText("Statistics/ByRecord");
                 foreach (string field in new[] { "SourceType", "Entity", "JobType", "Technician", "State" })
                     Assert.Matches("<select [^>]*name=\"" + field + "\"", page);
@@ -129,6 +136,9 @@ namespace SellaVik.Web.CAT.Tests
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.Contains("value=\"31/12/2003\"", page);
                 Assert.Contains("<option selected=\"selected\" value=\"1\">Cerrado</option>", page);
+                Assert.Contains("name=\"MultDemand[0].DemandType.DemandTypeName\"", page);
+                Assert.DoesNotContain(record, page);
+                Assert.Contains("RecordId=" + record + "\"", session.Post("Statistics/ByRecord", Dates("01/01/2003", "31/12/2003")).Content.ReadAsStringAsync().Result);
             }
         }
 

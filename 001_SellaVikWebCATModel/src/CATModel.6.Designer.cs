@@ -190,7 +190,7 @@ namespace SellaVik.Web.CAT.Model
 			{
 				OnRecipientFullNameChanging(value);
 				ReportPropertyChanging("RecipientFullName");
-				_RecipientFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_RecipientFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("RecipientFullName");
 				OnRecipientFullNameChanged();
 			}

@@ -761,7 +761,7 @@ namespace SellaVik.Web.CAT.Model {
             }
             set {
                 this.ReportPropertyChanging("TechnicianFullName");
-                this._TechnicianFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._TechnicianFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TechnicianFullName");
             }
         }

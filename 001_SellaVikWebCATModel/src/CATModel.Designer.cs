@@ -113,7 +113,7 @@ namespace SellaVik.Web.CAT.Model {
             }
             set {
                 ReportPropertyChanging("ApplicantFullName");
-                _ApplicantFullName = StructuralObject.SetValidValue(value, true);
+                _ApplicantFullName = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ApplicantFullName");
             }
         }

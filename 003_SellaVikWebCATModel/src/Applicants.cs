@@ -141,8 +141,7 @@ namespace SellaVik.Web.CAT.Model
             set
             {
                 ReportPropertyChanging("ApplicantFullName");
-                // The true argument lets null through this setter.
-                _ApplicantFullName = StructuralObject.SetValidValue(value, true);
+                _ApplicantFullName = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ApplicantFullName");
             }
         }

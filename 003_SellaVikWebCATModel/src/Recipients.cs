@@ -178,9 +178,7 @@ namespace SellaVik.Web.CAT.Model
             set
             {
                 ReportPropertyChanging("RecipientFullName");
-                // The true argument accepts null, even though the column is marked non-nullable,
-                // so a null value only fails when it reaches the database.
-                _RecipientFullName = StructuralObject.SetValidValue(value, true);
+                _RecipientFullName = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("RecipientFullName");
             }
         }

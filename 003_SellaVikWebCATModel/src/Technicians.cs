@@ -253,10 +253,9 @@ namespace SellaVik.Web.CAT.Model
             {
                 OnTechnicianFullNameChanging(value);
                 ReportPropertyChanging("TechnicianFullName");
-                // The true argument allows null here, unlike the first and last name setters.
-                // Nothing in this class builds the full name from the other two parts, so it can
-                // drift from them.
-                _TechnicianFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                // Nothing in this class builds the full name from the other two parts; the database
+                // computes it.
+                _TechnicianFullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TechnicianFullName");
                 OnTechnicianFullNameChanged();
             }

@@ -17,6 +17,7 @@ namespace SellaVik.Web.CAT.Tests.Model
             Assert.Equal(new DateTime(2024, 2, 29), start);
             Assert.Equal(t.Date, end.Date);
             Assert.True(end >= new DateTime(2024, 2, 29, 23, 59, 59) && end < new DateTime(2024, 3, 1));
+            Assert.True(t.GetEndOfYear() > new DateTime(2024, 12, 31, 23, 59, 59) && t.GetEndOfYear() < new DateTime(2025, 1, 1));
         }
 
         [Fact]

@@ -153,7 +153,10 @@ namespace SellaVik.Web.CAT.Controllers
                     MultiActuacion.Add(multipleDemand);
                 }
             }
-            m.Result = _Statistics.GetInterventions(null, null, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay());
+            // Each list that has a demand ticked keeps the interventions that carry one of its demands.
+            m.Result = _Statistics.GetInterventions(null, null, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay())
+                .Where(i => MultiDemand.Count == 0 || i.InterventionDemands.Any(d => !d.Deleted && MultiDemand.Any(s => s.DemandTypeId == d.RefDemandTypeId)))
+                .Where(i => MultiActuacion.Count == 0 || i.InterventionDemands.Any(d => !d.Deleted && MultiActuacion.Any(s => s.DemandTypeId == d.RefDemandTypeId))).ToList();
             return View(m);
         }
 
@@ -188,13 +191,29 @@ namespace SellaVik.Web.CAT.Controllers
         [HttpPost, Authorize]
         public ActionResult ByRecord(StatisticsByRecordModel m)
         {
-            // Only the dates survive the post; the demand lists and dropdowns are not rebuilt
-            // here.
+            // The records of the dates that match the chosen state, job type, technician, source
+            // and ticked demands; the form keeps what was posted.
+            var demands = (m.MultDemand ?? new List<MultipleDemand>()).Where(d => d.check).Select(d => d.DemandType.DemandTypeId).ToList();
             m = new StatisticsByRecordModel
             {
                 StartDate = m.StartDate,
-                EndDate = m.EndDate
+                EndDate = m.EndDate,
+                SourceType = m.SourceType,
+                Entity = m.Entity,
+                JobType = m.JobType,
+                Technician = m.Technician,
+                State = m.State,
+                MultDemand = m.MultDemand,
+                Result = _Statistics.GetRecordsBetweenDates(m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay())
+                    .Where(r => r.RecordState == (int)m.State && (m.JobType == Guid.Empty || r.RefRecordJob == m.JobType)
+                        && (m.Technician == Guid.Empty || r.RefRecordTechnician == m.Technician)
+                        && (m.SourceType == Guid.Empty || r.Requests.RefSourceTypeId == m.SourceType)
+                        && (demands.Count == 0 || r.Requests.RequestDemands.Any(d => !d.Deleted && demands.Contains(d.RefDemandTypeId)))).ToList()
             };
+            ViewBag.ListSource = new SelectList(_SourceTypes.GetDropDownItems(), "SourceTypeId", "SourceTypeName");
+            ViewBag.ListEntities = new SelectList(_EntityTypes.GetDropDownItems(), "EntityTypeId", "EntityTypeName");
+            ViewBag.ListJobTypes = new SelectList(_JobTypes.GetDropDownItems(), "JobTypeId", "JobTypeName");
+            ViewBag.ListTechnicians = new SelectList(_Technicians.GetDropDownItems(), "TechnicianId", "TechnicianFullName");
             return View(m);
         }
 

@@ -15,7 +15,7 @@ namespace SellaVik.Web.CAT.Helpers
             var modelMetaData = ModelMetadata.FromLambdaExpression(ex, html.ViewData);
             var currentVal = (int)modelMetaData.Model;
             var name = Enum.GetName(enumType, currentVal);
-            var enumMemberAttributes = enumType.GetField(name);
+            var enumMemberAttributes = name == null ? null : enumType.GetField(name);
             if (enumMemberAttributes != null)
             {
                 var displatAttributes = enumMemberAttributes.GetCustomAttributes(typeof(DisplayAttribute), false).Cast<DisplayAttribute>().FirstOrDefault();

@@ -84,6 +84,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             newItem.ApplicantCity = applicant.ApplicantCity;
             newItem.ApplicantRegion = applicant.ApplicantRegion;
             newItem.ApplicantAddress = applicant.ApplicantAddress;
+            newItem.Editor = WebSecurity.CurrentUserId;
             newItem.Modified = DateTime.Now;
             context.SaveChanges();
         }
@@ -181,7 +182,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
                 ListApp = from a in ListApp where a.ApplicantName.Contains(Name) select a;
 
             if (!String.IsNullOrEmpty(City))
-                ListApp = from c in ListApp where c.ApplicantCity.Contains(City) select c;
+                ListApp = from c in ListApp where c.ApplicantCity != null && c.ApplicantCity.Contains(City) select c;
 
             return ListApp;
         }

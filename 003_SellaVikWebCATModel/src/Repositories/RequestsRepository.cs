@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Web;
 using SellaVik.Web.CAT.Model.Interfaces;
 using WebMatrix.WebData;
 using System.Data.SqlClient;
@@ -265,7 +266,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
                                };
 
             // Builds the grid rows for a DataTable. The Details, PrintWord and Delete columns hold
-            // raw HTML, and the Delete button writes the request code into the element with id
+            // HTML (HtmlString, written unencoded by the grid), and the Delete button writes the request code into the element with id
             // "id" before asking for confirmation.
             var filterFinished = from fs in filterSource.AsEnumerable()
                                  select new
@@ -275,12 +276,12 @@ namespace SellaVik.Web.CAT.Model.Repositories
                                      RecipientFullName = fs.RecipientFullName,
                                      RequestDate = fs.RequestDate,
 
-                                     Details = string.Format("<a href=\"/Request/DetailRequest?RequestId={0}\" >Detalle</a>",
-                                        fs.RequestId),                                
-                                     PrintWord = string.Format("<a href=\"/Request/PrintRequest?RequestCode={0}\" >Imprimir word</a>",
-                                        fs.RequestCode),
-                                     Delete = String.Format("<input type=\"submit\" name=\"{2}\" value=\"{0}\" onclick=\"var s = document.getElementById('id'); s.value = '{1}'; var b = document.getElementById('ButtonAction'); b.value = '{2}'; return confirm('{3}');\"/>"
-                                                                        , "Eliminar", fs.RequestCode.ToString(), "Eliminación", "¿Seguro que desea eliminar?")
+                                     Details = new HtmlString(string.Format("<a href=\"/Request/DetailRequest?RequestId={0}\" >Detalle</a>",
+                                        fs.RequestId)),                                
+                                     PrintWord = new HtmlString(string.Format("<a href=\"/Request/PrintRequest?RequestCode={0}\" >Imprimir word</a>",
+                                        fs.RequestCode)),
+                                     Delete = new HtmlString(String.Format("<input type=\"submit\" name=\"{2}\" value=\"{0}\" onclick=\"var s = document.getElementById('id'); s.value = '{1}'; var b = document.getElementById('ButtonAction'); b.value = '{2}'; return confirm('{3}');\"/>"
+                                                                        , "Eliminar", fs.RequestCode.ToString(), "Eliminación", "¿Seguro que desea eliminar?"))
                                  };
 
             return filterFinished.ToDataTable();

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Web;
 using WebMatrix.WebData;
 
 namespace SellaVik.Web.CAT.Model.Repositories
@@ -52,8 +53,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
                 { 
                     Usuario = fs.UserName,  
                     Rol = fs.webpages_Roles.Select(r => r.RoleName).FirstOrDefault(),
-                    Eliminar = "<a href='/Administration/DeleteUser?UserId=" + fs.UserId + "' " +
-                               "onclick='return confirm(\"¿Esta seguro de querer eliminar?\");'>Eliminar</a>"
+                    Eliminar = new HtmlString("<a href='/Administration/DeleteUser?UserId=" + fs.UserId + "' " +
+                               "onclick='return confirm(\"¿Esta seguro de querer eliminar?\");'>Eliminar</a>")
                 }
             ).ToDataTable();
         }
@@ -70,9 +71,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
             // through this context.
             WebSecurity.CreateUserAndAccount(UserName, password);  
             context.SaveChanges();
-            // Returns the highest UserId, which is the new user only if no other insert happened
-            // in between.
-            return context.UserProfile.OrderByDescending(d => d.UserId).First().UserId;
+            // The new user is found by its name, which is unique.
+            return context.UserProfile.First(d => d.UserName == UserName).UserId;
         }
 
         /// <summary>

@@ -217,9 +217,7 @@ namespace System
         /// <returns>DateTime que representa el final del año</returns>
         public static DateTime GetEndOfYear(this DateTime t)
         {
-            // Returns midnight at the start of 31 December, not the end of that day, unlike
-            // GetEndOfMonth.
-            return new DateTime(t.Year, 12, 31);
+            return new DateTime(t.Year, 12, 31, 23, 59, 59, 982);
         }
 
         /// <summary>

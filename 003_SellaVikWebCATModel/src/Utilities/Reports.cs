@@ -116,6 +116,7 @@ namespace SellaVik.Web.CAT.Model.Utilities
                         ContentDemandTypes(oDoc.MainDocumentPart, demandTypes, demandReques);
 
                     }
+                    context.Dispose();
                     var finalPath = absoluteReportPath + ReportFileName(request.RequestCode);
                     Directory.CreateDirectory(absoluteReportPath);
                     oDoc.SaveAs(finalPath).Dispose();
@@ -145,10 +146,8 @@ namespace SellaVik.Web.CAT.Model.Utilities
             SdtId sdtId = new SdtId() { Val = -1636166143 };
 
             DocumentFormat.OpenXml.Office2010.Word.SdtContentCheckBox sdtContentCheckBox = new DocumentFormat.OpenXml.Office2010.Word.SdtContentCheckBox();
-            // The w14:checked state is always written as unchecked. Only the glyph in the run text
-            // reflects check, so Word shows the box ticked or unticked from that text until a user
-            // toggles it.
-            DocumentFormat.OpenXml.Office2010.Word.Checked checked1 = new DocumentFormat.OpenXml.Office2010.Word.Checked() { Val = DocumentFormat.OpenXml.Office2010.Word.OnOffValues.Zero };
+            // The w14:checked state and the glyph in the run text both follow check.
+            DocumentFormat.OpenXml.Office2010.Word.Checked checked1 = new DocumentFormat.OpenXml.Office2010.Word.Checked() { Val = check ? DocumentFormat.OpenXml.Office2010.Word.OnOffValues.One : DocumentFormat.OpenXml.Office2010.Word.OnOffValues.Zero };
             // The checked and unchecked glyphs must use the MS Gothic font given here and in the
             // run fonts below, so that Word draws the symbol in the same font when the box is
             // toggled.
@@ -412,8 +411,8 @@ namespace SellaVik.Web.CAT.Model.Utilities
         }
 
         /// <summary>
-        /// Overwrites the text of every run inside every control tagged with search, so a control
-        /// whose placeholder spans several runs gets the value repeated in each run.
+        /// Writes value into the first run with text of every control tagged with search and empties
+        /// the other runs, so a placeholder that spans several runs shows the value once.
         /// </summary>
         private void ContentReplace(MainDocumentPart mainPart, string search, string value)
         {
@@ -427,6 +426,7 @@ namespace SellaVik.Web.CAT.Model.Utilities
             {
                 foreach (var sdtRun in sdtRuns.ToList())
                 {
+                    string runValue = value;
                     foreach (Run run in sdtRun.GetFirstChild<SdtContentRun>().Descendants<Run>())
                     {
                         // Runs without a Text child, such as runs holding only a break, make
@@ -435,7 +435,8 @@ namespace SellaVik.Web.CAT.Model.Utilities
                         try
                         {
                             var text = run.GetFirstChild<Text>();
-                            text.Text = value;
+                            text.Text = runValue;
+                            runValue = "";
                         }
                         catch
                         { }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Data;
 using System.Configuration;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Security.Permissions;
 using System.Web.Security;
 using System.Web.Mvc.Html;
@@ -202,7 +203,7 @@ namespace System.Web.Mvc
         {
             DataRow[] items = GetFilteredItems(helper, columns, data);
 
-            if (items.Count() == 0)
+            if (items == null || items.Count() == 0)
                 return "No se han encontrado elementos.";
 
             var writer = new HtmlTextWriter(new StringWriter());
@@ -249,17 +250,21 @@ namespace System.Web.Mvc
                 helper.ViewContext.HttpContext.Request.QueryString["search"] != null)
             {
                 string values = helper.ViewContext.HttpContext.Request.QueryString["search"].Replace("'", "''");
+                // Inside LIKE the wildcards and brackets of the search text stand for themselves.
+                string likeValues = Regex.Replace(values, @"[\*%\[\]]", "[$0]");
                 string items2Evaluate = string.Empty;
 
                 for (int col = 0; col < columns.Length; col++)
                 {
-                    if (columns[col].ToUpper() != "KM" &&
+                    // The links and buttons (HtmlString) are not text to search in.
+                    if (data.Columns[columns[col]].DataType != typeof(HtmlString) &&
+                        columns[col].ToUpper() != "KM" &&
                         columns[col].ToUpper() != "AMOUNT" &&
                         !columns[col].ToUpper().Contains("DATE") &&
                         !columns[col].ToUpper().Contains("CREATED"))
                     {
                         items2Evaluate += columns[col] + " LIKE " +
-                                   "'*" + values + "*' OR " +
+                                   "'*" + likeValues + "*' OR " +
                                    columns[col] + " = " + "'" + values + "'";
 
                         if (col != columns.Length - 1)
@@ -288,16 +293,18 @@ namespace System.Web.Mvc
             else if (helper.ViewContext.HttpContext.Request.QueryString["search"] != null)
             {
                 string values = helper.ViewContext.HttpContext.Request.QueryString["search"].Replace("'", "''");
+                // Inside LIKE the wildcards and brackets of the search text stand for themselves.
+                string likeValues = Regex.Replace(values, @"[\*%\[\]]", "[$0]");
                 string items2Evaluate = string.Empty;
                 string[] columnsDontEvaluate = { "LANGUAGESHORTNAME", "DATEACCESSLOG", 
                                                  "PROJECTSTARTDATE", "PROJECTENDDATE" };
 
                 for (int col = 0; col < columns.Length; col++) //Para cada campo de la tabla
                 {
-                    if (!columnsDontEvaluate.Contains(columns[col].ToUpper()))
+                    if (!columnsDontEvaluate.Contains(columns[col].ToUpper()) && data.Columns[columns[col]].DataType != typeof(HtmlString))
                     {
                         // Guardamos en el filtro que pueden venir en el texto comodines * por el principio y el final
-                        items2Evaluate += columns[col] + " LIKE '*" + values + "*' OR " +
+                        items2Evaluate += columns[col] + " LIKE '*" + likeValues + "*' OR " +
                         columns[col] + " = " + "'" + values + "'";
 
 
@@ -361,7 +368,7 @@ namespace System.Web.Mvc
                 ? string.Format("<a href=\"?nStartItem={0}{1}{2}\">&lt;</a>", nStartItem - nMaxPerPage, sortParam, searchParam)
                 : "";
 
-            string last = nStartItem < nItems - (nItems % nMaxPerPage) - 1
+            string last = nStartItem + nMaxPerPage <= nItems
                 ? string.Format("<a href=\"?nStartItem={0}{1}{2}\">&gt;</a>", nStartItem + nMaxPerPage, sortParam, searchParam)
                 : "";
 
@@ -478,6 +485,8 @@ namespace System.Web.Mvc
             foreach (string columnKey in columns)
             {
                 //Obtenemos el texto de la cabecera que coresponda
+                if (columnKey != "Id")
+                {
                     column = columnsDisplay[i];
 
                     if (columnsCssClasses != null)
@@ -509,6 +518,7 @@ namespace System.Web.Mvc
                     }
                     writer.RenderEndTag();
                     i++;
+                }
             }
             writer.RenderEndTag();
         }
@@ -560,7 +570,7 @@ namespace System.Web.Mvc
         private static void RenderRow<T>(HtmlHelper helper, HtmlTextWriter writer, string[] columns, T item)
         {
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
-            foreach (string column in columns)
+            foreach (string column in columns.Where(c => c != "Id"))
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Td);
 
@@ -600,13 +610,9 @@ namespace System.Web.Mvc
                             value = value.ToString().Split(' ')[0];
                     }
 
-                    if (value.ToString().IndexOf("<input") != -1
-                    || value.ToString().IndexOf("<ul") != -1
-                    || value.ToString().IndexOf("<li") != -1
-                    || value.ToString().IndexOf("<span") != -1
-                    || value.ToString().IndexOf("<br />") != -1
-                    || value.ToString().IndexOf("<a href") != -1
-                    || value.ToString().IndexOf("<img") != -1)
+                    // Only the links and buttons that the repositories build as HtmlString are
+                    // written as markup; every stored value is encoded.
+                    if (value is IHtmlString)
                         writer.Write(value.ToString());
                     else
                         writer.Write(helper.Encode(value.ToString()));
@@ -630,13 +636,7 @@ namespace System.Web.Mvc
 
                 object value = item[column] == null ? string.Empty : item[column];
 
-                if (value.ToString().IndexOf("<input") != -1
-                    || value.ToString().IndexOf("<ul") != -1
-                    || value.ToString().IndexOf("<li") != -1
-                    || value.ToString().IndexOf("<span") != -1
-                    || value.ToString().IndexOf("<br />") != -1
-                    || value.ToString().IndexOf("<a href") != -1
-                    || value.ToString().IndexOf("<img") != -1)
+                if (value is IHtmlString)
                     writer.Write(value.ToString());
                 else
                     writer.Write(helper.Encode(value.ToString()));
