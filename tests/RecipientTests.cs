@@ -16,7 +16,8 @@ namespace SellaVik.Web.CAT.Tests
             {
                 { "RefRecipientType", "7e000000-0000-4000-8000-000000000002" }, { "RecipientIdentifier", "12345678Z" },
                 { "RecipientName", name }, { "RecipientLastName", lastName }, { "RefSexTypeID", sex },
-                { "RecipientBirthDate", "03/04/1950" }, { "City", "Vigo" }, { "RecipientActualSituation", "Vive solo" }
+                { "RecipientBirthDate", "03/04/1950" }, { "City", "Vigo" }, { "RecipientActualSituation", "Vive solo" },
+                { "RecipientDiagnostic", "Artrosis" }
             };
         }
 
@@ -54,6 +55,7 @@ namespace SellaVik.Web.CAT.Tests
             using (var session = WebSession.LoggedIn())
             {
                 string id = Create(session, lastName);
+                Assert.Matches("name=\"RecipientDiagnostic\"[^>]*>\\s*Artrosis<", session.GetText("Recipient/Edit?RecipientId=" + id));
                 var form = Form("Luisa", lastName, Man);
                 form["RecipientId"] = id;
                 form["City"] = "Ourense";
