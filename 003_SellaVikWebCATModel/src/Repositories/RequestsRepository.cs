@@ -266,8 +266,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
                                };
 
             // Builds the grid rows for a DataTable. The Details, PrintWord and Delete columns hold
-            // HTML (HtmlString, written unencoded by the grid), and the Delete button writes the request code into the element with id
-            // "id" before asking for confirmation.
+            // HTML as HtmlString, which the grid writes unencoded, and the Delete button writes the
+            // request code into the element with id "id" before asking for confirmation.
             var filterFinished = from fs in filterSource.AsEnumerable()
                                  select new
                                  {
