@@ -154,9 +154,10 @@ namespace SellaVik.Web.CAT.Controllers
                 }
             }
             // Each list that has a demand ticked keeps the interventions that carry one of its demands.
+            Func<List<DemandTypes>, Interventions, bool> carries = (ticked, i) =>
+                ticked.Count == 0 || i.InterventionDemands.Any(d => !d.Deleted && ticked.Any(t => t.DemandTypeId == d.RefDemandTypeId));
             m.Result = _Statistics.GetInterventions(null, null, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay())
-                .Where(i => MultiDemand.Count == 0 || i.InterventionDemands.Any(d => !d.Deleted && MultiDemand.Any(s => s.DemandTypeId == d.RefDemandTypeId)))
-                .Where(i => MultiActuacion.Count == 0 || i.InterventionDemands.Any(d => !d.Deleted && MultiActuacion.Any(s => s.DemandTypeId == d.RefDemandTypeId))).ToList();
+                .Where(i => carries(MultiDemand, i) && carries(MultiActuacion, i)).ToList();
             return View(m);
         }
 
@@ -180,11 +181,7 @@ namespace SellaVik.Web.CAT.Controllers
                 multipleDem.DemandType = item;
                 m.MultDemand.Add(multipleDem);
             }
-            // Dropdown sources for the filter form, keyed by id and shown by name.
-            ViewBag.ListSource = new SelectList(_SourceTypes.GetDropDownItems(), "SourceTypeId", "SourceTypeName");
-            ViewBag.ListEntities = new SelectList(_EntityTypes.GetDropDownItems(), "EntityTypeId", "EntityTypeName");
-            ViewBag.ListJobTypes = new SelectList(_JobTypes.GetDropDownItems(), "JobTypeId", "JobTypeName");
-            ViewBag.ListTechnicians = new SelectList(_Technicians.GetDropDownItems(), "TechnicianId", "TechnicianFullName");
+            SetRecordFilterLists();
             return View(m);
         }
 
@@ -210,10 +207,7 @@ namespace SellaVik.Web.CAT.Controllers
                         && (m.SourceType == Guid.Empty || r.Requests.RefSourceTypeId == m.SourceType)
                         && (demands.Count == 0 || r.Requests.RequestDemands.Any(d => !d.Deleted && demands.Contains(d.RefDemandTypeId)))).ToList()
             };
-            ViewBag.ListSource = new SelectList(_SourceTypes.GetDropDownItems(), "SourceTypeId", "SourceTypeName");
-            ViewBag.ListEntities = new SelectList(_EntityTypes.GetDropDownItems(), "EntityTypeId", "EntityTypeName");
-            ViewBag.ListJobTypes = new SelectList(_JobTypes.GetDropDownItems(), "JobTypeId", "JobTypeName");
-            ViewBag.ListTechnicians = new SelectList(_Technicians.GetDropDownItems(), "TechnicianId", "TechnicianFullName");
+            SetRecordFilterLists();
             return View(m);
         }
 
@@ -269,6 +263,17 @@ namespace SellaVik.Web.CAT.Controllers
 
         #endregion
         #region Private functions
+
+        /// <summary>
+        /// Dropdown sources for the by-record filter form, keyed by id and shown by name.
+        /// </summary>
+        private void SetRecordFilterLists()
+        {
+            ViewBag.ListSource = new SelectList(_SourceTypes.GetDropDownItems(), "SourceTypeId", "SourceTypeName");
+            ViewBag.ListEntities = new SelectList(_EntityTypes.GetDropDownItems(), "EntityTypeId", "EntityTypeName");
+            ViewBag.ListJobTypes = new SelectList(_JobTypes.GetDropDownItems(), "JobTypeId", "JobTypeName");
+            ViewBag.ListTechnicians = new SelectList(_Technicians.GetDropDownItems(), "TechnicianId", "TechnicianFullName");
+        }
 
         /// <summary>
         /// Returns a canvas and script that draw a 3D RGraph bar chart from label-to-count pairs,
