@@ -98,16 +98,8 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// <returns>Entidad que representa a el usuario</returns>
         public UserProfile GetUser(int UserId)
         {               
-            try
-            {
-                // Exceptions are swallowed, so a query failure and a missing user both come back
-                // as null.
-                return context.UserProfile.OfType<UserProfile>().Where(u => u.UserId == UserId).FirstOrDefault();
-            }
-            catch (Exception)
-            {
-                return null;
-            }
+            // A missing user comes back as null; a query failure reaches the caller.
+            return context.UserProfile.OfType<UserProfile>().Where(u => u.UserId == UserId).FirstOrDefault();
         }
 
         /// <summary>
