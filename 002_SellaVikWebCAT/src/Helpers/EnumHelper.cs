@@ -15,12 +15,12 @@ namespace SellaVik.Web.CAT.Helpers
             var modelMetaData = ModelMetadata.FromLambdaExpression(ex, html.ViewData);
             var currentVal = (int)modelMetaData.Model;
             var name = Enum.GetName(enumType, currentVal);
-            var enumMemberAttributes = name == null ? null : enumType.GetField(name);
-            if (enumMemberAttributes != null)
+            var enumField = name == null ? null : enumType.GetField(name);
+            if (enumField != null)
             {
-                var displatAttributes = enumMemberAttributes.GetCustomAttributes(typeof(DisplayAttribute), false).Cast<DisplayAttribute>().FirstOrDefault();
-                if(displatAttributes != null)
-                    return new HtmlString(html.Encode(displatAttributes.Name));
+                var displayAttribute = enumField.GetCustomAttributes(typeof(DisplayAttribute), false).Cast<DisplayAttribute>().FirstOrDefault();
+                if(displayAttribute != null)
+                    return new HtmlString(html.Encode(displayAttribute.Name));
 
             }
             return new HtmlString(html.Encode(name));
