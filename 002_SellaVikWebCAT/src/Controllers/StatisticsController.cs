@@ -6,6 +6,7 @@ using System.Transactions;
 using SellaVik.Web.CAT.Model;
 using SellaVik.Web.CAT.Model.Interfaces;
 using SellaVik.Web.CAT.Helpers;
+using SellaVik.Web.CAT.Models;
 using SellaVik.Web.CAT.ViewModels;
 using System;
 
@@ -64,9 +65,9 @@ namespace SellaVik.Web.CAT.Controllers
             {
                 StartDate = StartDate,
                 EndDate = EndDate,
-                UndefinedSex = _Statistics.GetRecipientsBySex(0, StartDate.GetStartOfDay(), EndDate.GetEndOfDay()),
-                Mujeres = _Statistics.GetRecipientsBySex(1, StartDate.GetStartOfDay(), EndDate.GetEndOfDay()),
-                Varones = _Statistics.GetRecipientsBySex(2, StartDate.GetStartOfDay(), EndDate.GetEndOfDay()),
+                UndefinedSex = _Statistics.GetRecipientsBySex((int)EnumSexTypes.UNKNOWN, StartDate.GetStartOfDay(), EndDate.GetEndOfDay()),
+                Mujeres = _Statistics.GetRecipientsBySex((int)EnumSexTypes.FEMALE, StartDate.GetStartOfDay(), EndDate.GetEndOfDay()),
+                Varones = _Statistics.GetRecipientsBySex((int)EnumSexTypes.MALE, StartDate.GetStartOfDay(), EndDate.GetEndOfDay()),
             };
 
             return View(m);
@@ -81,9 +82,9 @@ namespace SellaVik.Web.CAT.Controllers
             {
                 StartDate = m.StartDate,
                 EndDate = m.EndDate,
-                UndefinedSex = _Statistics.GetRecipientsBySex(0, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay()),
-                Mujeres = _Statistics.GetRecipientsBySex(1, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay()),
-                Varones = _Statistics.GetRecipientsBySex(2, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay()),
+                UndefinedSex = _Statistics.GetRecipientsBySex((int)EnumSexTypes.UNKNOWN, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay()),
+                Mujeres = _Statistics.GetRecipientsBySex((int)EnumSexTypes.FEMALE, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay()),
+                Varones = _Statistics.GetRecipientsBySex((int)EnumSexTypes.MALE, m.StartDate.GetStartOfDay(), m.EndDate.GetEndOfDay()),
             };
 
             return View(m);
