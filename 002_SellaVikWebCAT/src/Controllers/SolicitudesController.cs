@@ -67,11 +67,11 @@ namespace SellaVik.Web.CAT.Controllers
             ViewBag.paramsortcity = String.IsNullOrEmpty(City) ? "CityDesc" : "";
             ViewBag.paramsortrecipient = String.IsNullOrEmpty(Recipient) ? "RecipientDesc" : "";
 
-            IEnumerable<Requests> records;
+            IEnumerable<Requests> requests;
 
-            records = _Requests.GetAllItems();
+            requests = _Requests.GetAllItems();
 
-            return View(records.ToList());
+            return View(requests.ToList());
         }
                                         
         [Authorize]
@@ -164,11 +164,11 @@ namespace SellaVik.Web.CAT.Controllers
             newRequest.Disabilities = new List<MultipleDisability>();
             foreach (DisabilityTypes d in disabilities)
             {
-                MultipleDisability id = new MultipleDisability();
-                id.DisabilityName = d.DisabilityTypeName;
-                id.DisabilityId = d.DisabilityTypeId;
-                id.check = false;
-                newRequest.Disabilities.Add(id);
+                MultipleDisability disability = new MultipleDisability();
+                disability.DisabilityName = d.DisabilityTypeName;
+                disability.DisabilityId = d.DisabilityTypeId;
+                disability.check = false;
+                newRequest.Disabilities.Add(disability);
             }
 
             #endregion
@@ -272,11 +272,11 @@ namespace SellaVik.Web.CAT.Controllers
             newRequest.Disabilities = new List<MultipleDisability>();
             foreach (DisabilityTypes d in disabilities)
             {
-                MultipleDisability id = new MultipleDisability();
-                id.DisabilityName = d.DisabilityTypeName;
-                id.DisabilityId = d.DisabilityTypeId;
-                id.check = false;
-                newRequest.Disabilities.Add(id);
+                MultipleDisability disability = new MultipleDisability();
+                disability.DisabilityName = d.DisabilityTypeName;
+                disability.DisabilityId = d.DisabilityTypeId;
+                disability.check = false;
+                newRequest.Disabilities.Add(disability);
             }
 
             #endregion
@@ -311,9 +311,9 @@ namespace SellaVik.Web.CAT.Controllers
         public ActionResult SearchRequest(String City, String Applicant, String Recipient, DateTime? DateSince, DateTime? DateUntil)
         {
 
-            DataTable records = _Requests.GetAllItemsDT(City, Applicant, Recipient, DateSince, DateUntil);
+            DataTable requests = _Requests.GetAllItemsDT(City, Applicant, Recipient, DateSince, DateUntil);
             RequestIndexModel model = new RequestIndexModel();
-            model.Requests = records;
+            model.Requests = requests;
             return PartialView("Index", model);
         }
 
@@ -358,26 +358,26 @@ namespace SellaVik.Web.CAT.Controllers
         [Authorize]
         public JsonResult GetRecipientProperties(Guid id)
         {
-            var recipients = _Recipients.GetRecipient(id);
-            return (recipients == null)
+            var recipient = _Recipients.GetRecipient(id);
+            return (recipient == null)
                 ? Json(new { Error = "Not found" }, JsonRequestBehavior.AllowGet)
                 : Json(new
                 {
-                    Name = recipients.RecipientName,
-                    LastName = recipients.RecipientLastName,
-                    Identifier = recipients.RecipientIdentifier,
-                    BirthDate = recipients.RecipientBirthDate,
-                    RefSexType = recipients.RefSexType,
-                    Diagnostic = recipients.RecipientDiagnostic,
-                    Description = recipients.RecipientDisabilityDescription,
-                    Actual = recipients.RecipientActualSituation,
-                    Phone = recipients.RecipientPhone,
-                    Email = recipients.RecipientEmail,
-                    Address = recipients.RecipientAddress,
-                    City = recipients.RecipientCity,
-                    Region = recipients.RecipientRegion,
-                    PostalCode = recipients.RecipientPostalCode,
-                    RefRecipientType = recipients.RefRecipientType,
+                    Name = recipient.RecipientName,
+                    LastName = recipient.RecipientLastName,
+                    Identifier = recipient.RecipientIdentifier,
+                    BirthDate = recipient.RecipientBirthDate,
+                    RefSexType = recipient.RefSexType,
+                    Diagnostic = recipient.RecipientDiagnostic,
+                    Description = recipient.RecipientDisabilityDescription,
+                    Actual = recipient.RecipientActualSituation,
+                    Phone = recipient.RecipientPhone,
+                    Email = recipient.RecipientEmail,
+                    Address = recipient.RecipientAddress,
+                    City = recipient.RecipientCity,
+                    Region = recipient.RecipientRegion,
+                    PostalCode = recipient.RecipientPostalCode,
+                    RefRecipientType = recipient.RefRecipientType,
                 }, JsonRequestBehavior.AllowGet);               
         }
 
