@@ -150,19 +150,19 @@ namespace SellaVik.Web.CAT.Controllers
 
             foreach (var item in query)
             {
-                MultipleDemand nn = new MultipleDemand();
+                MultipleDemand multipleDemand = new MultipleDemand();
 
                 if (!item.DemandTypes.RefDemandTypeId.HasValue)
                 {
-                    nn.DemandType = item.DemandTypes;
+                    multipleDemand.DemandType = item.DemandTypes;
                 }
                 else
                 {
-                    nn.DemandType = item.DemandTypes.DemandTypes2;
-                    nn.Demand = item.RefDemandTypeId.ToString();
+                    multipleDemand.DemandType = item.DemandTypes.DemandTypes2;
+                    multipleDemand.Demand = item.RefDemandTypeId.ToString();
                 }
-                nn.check = true;
-                NewInter.MultDemand.Add(nn);
+                multipleDemand.check = true;
+                NewInter.MultDemand.Add(multipleDemand);
             }
 
             return View(NewInter);
@@ -216,8 +216,8 @@ namespace SellaVik.Web.CAT.Controllers
 
         public ActionResult Delete(Guid InterventionId)
         {
-            var int1 = _Interventions.GetIntervention(InterventionId);
-            if(int1 == null)
+            var intervention = _Interventions.GetIntervention(InterventionId);
+            if(intervention == null)
             {
                 return RedirectToAction("Index");
             }
@@ -230,7 +230,7 @@ namespace SellaVik.Web.CAT.Controllers
             _InterventionDemands.Save();
             _Interventions.Save();
 
-            return RedirectToAction("Detail", "Record", new { RecordId = int1.Records.RecordId });
+            return RedirectToAction("Detail", "Record", new { RecordId = intervention.Records.RecordId });
         }
     }
 }

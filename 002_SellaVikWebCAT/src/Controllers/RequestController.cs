@@ -635,7 +635,7 @@ namespace SellaVik.Web.CAT.Controllers
 
         public JsonResult GetIdentifiers(string term)
         {
-            var citys = _Recipients.GetAllItems().Cast<Recipients>()
+            var identifiers = _Recipients.GetAllItems().Cast<Recipients>()
                           .Where(r => r.RecipientIdentifier.StartsWith(term))
                           .Select(p => new
                           {
@@ -648,7 +648,7 @@ namespace SellaVik.Web.CAT.Controllers
                               City = p.RecipientCity,
                               PostalCode = p.RecipientPostalCode
                           });
-            return this.Json(citys, JsonRequestBehavior.AllowGet);
+            return this.Json(identifiers, JsonRequestBehavior.AllowGet);
         }
 
         public JsonResult GetApplicantCity(string term)
