@@ -129,7 +129,7 @@ namespace SellaVik.Web.CAT.Controllers
         {
             List<DemandTypes> MultiDemand = new List<DemandTypes>();
             DemandTypes multipleDemand = null;
-            var hola = m.MultDemand.Select(mm => mm.check);
+            var checks = m.MultDemand.Select(mm => mm.check);
             foreach (MultipleDemand item in m.MultDemand)
             {
                 if (item.check)
