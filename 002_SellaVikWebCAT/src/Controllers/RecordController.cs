@@ -108,7 +108,6 @@ namespace SellaVik.Web.CAT.Controllers
             if (req == null)
                 return RedirectToAction("Index", "Record");
 
-            req.RequestId = req.RequestId;
             var rcpt = _Recipients.GetRecipient(req.RefRecipientId);
             var appl = _Applicants.GetApplicant(req.RefApplicantId);
             var techs = _Technicians.GetAllItems().Where(t => t.Deleted == false);
