@@ -96,9 +96,7 @@ namespace SellaVik.Web.CAT.Controllers
                 }
             }
 
-            var intervention = new Interventions();
-
-            intervention = model.Intervention;
+            var intervention = model.Intervention;
             intervention.RefRecordId = model.Record.RecordId;
             intervention.RefRequestId = model.Request.RequestId;
             intervention.RefInterventionDemand = new Guid("eaa40452-833b-4bca-8891-07e46aa0fba5");
