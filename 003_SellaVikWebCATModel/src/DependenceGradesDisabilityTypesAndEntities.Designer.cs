@@ -24,15 +24,15 @@ namespace SellaVik.Web.CAT.Model
         /// <param name="modified">Initial value of the Modified property.</param>
         public static DependenceGrade CreateDependenceGrade(global::System.Guid refDependenceGradeTypeId, global::System.Guid refRequestId, bool deleted, int author, int editor, global::System.DateTime created, global::System.DateTime modified)
         {
-            DependenceGrade partialDependenceGrade = new DependenceGrade();
-            partialDependenceGrade.RefDependenceGradeTypeId = refDependenceGradeTypeId;
-            partialDependenceGrade.RefRequestId = refRequestId;
-            partialDependenceGrade.Deleted = deleted;
-            partialDependenceGrade.Author = author;
-            partialDependenceGrade.Editor = editor;
-            partialDependenceGrade.Created = created;
-            partialDependenceGrade.Modified = modified;
-            return partialDependenceGrade;
+            DependenceGrade dependenceGrade = new DependenceGrade();
+            dependenceGrade.RefDependenceGradeTypeId = refDependenceGradeTypeId;
+            dependenceGrade.RefRequestId = refRequestId;
+            dependenceGrade.Deleted = deleted;
+            dependenceGrade.Author = author;
+            dependenceGrade.Editor = editor;
+            dependenceGrade.Created = created;
+            dependenceGrade.Modified = modified;
+            return dependenceGrade;
         }
         #endregion
         #region Primitive Properties
@@ -253,15 +253,15 @@ namespace SellaVik.Web.CAT.Model
         /// <param name="modified">Initial value of the Modified property.</param>
         public static DependenceGradeTypes CreateDependenceGradeTypes(global::System.Guid dependenceGradeId, string dependenceGradeTypeName, bool deleted, int author, int editor, global::System.DateTime created, global::System.DateTime modified)
         {
-            DependenceGradeTypes partialDependenceGradeTypes = new DependenceGradeTypes();
-            partialDependenceGradeTypes.DependenceGradeId = dependenceGradeId;
-            partialDependenceGradeTypes.DependenceGradeTypeName = dependenceGradeTypeName;
-            partialDependenceGradeTypes.Deleted = deleted;
-            partialDependenceGradeTypes.Author = author;
-            partialDependenceGradeTypes.Editor = editor;
-            partialDependenceGradeTypes.Created = created;
-            partialDependenceGradeTypes.Modified = modified;
-            return partialDependenceGradeTypes;
+            DependenceGradeTypes dependenceGradeTypes = new DependenceGradeTypes();
+            dependenceGradeTypes.DependenceGradeId = dependenceGradeId;
+            dependenceGradeTypes.DependenceGradeTypeName = dependenceGradeTypeName;
+            dependenceGradeTypes.Deleted = deleted;
+            dependenceGradeTypes.Author = author;
+            dependenceGradeTypes.Editor = editor;
+            dependenceGradeTypes.Created = created;
+            dependenceGradeTypes.Modified = modified;
+            return dependenceGradeTypes;
         }
         #endregion
         #region Primitive Properties
@@ -481,15 +481,15 @@ namespace SellaVik.Web.CAT.Model
         /// <param name="modified">Initial value of the Modified property.</param>
         public static DisabilityTypes CreateDisabilityTypes(global::System.Guid disabilityTypeId, string disabilityTypeName, bool deleted, int author, int editor, global::System.DateTime created, global::System.DateTime modified)
         {
-            DisabilityTypes partialDisabilityTypes = new DisabilityTypes();
-            partialDisabilityTypes.DisabilityTypeId = disabilityTypeId;
-            partialDisabilityTypes.DisabilityTypeName = disabilityTypeName;
-            partialDisabilityTypes.Deleted = deleted;
-            partialDisabilityTypes.Author = author;
-            partialDisabilityTypes.Editor = editor;
-            partialDisabilityTypes.Created = created;
-            partialDisabilityTypes.Modified = modified;
-            return partialDisabilityTypes;
+            DisabilityTypes disabilityTypes = new DisabilityTypes();
+            disabilityTypes.DisabilityTypeId = disabilityTypeId;
+            disabilityTypes.DisabilityTypeName = disabilityTypeName;
+            disabilityTypes.Deleted = deleted;
+            disabilityTypes.Author = author;
+            disabilityTypes.Editor = editor;
+            disabilityTypes.Created = created;
+            disabilityTypes.Modified = modified;
+            return disabilityTypes;
         }
         #endregion
         #region Primitive Properties
@@ -731,15 +731,15 @@ namespace SellaVik.Web.CAT.Model
         /// <param name="deleted">Initial value of the Deleted property.</param>
         public static Entities CreateEntities(global::System.Guid entityTypeId, global::System.Guid refRecipientId, int author, int editor, global::System.DateTime created, global::System.DateTime modified, bool deleted)
         {
-            Entities partialEntities = new Entities();
-            partialEntities.EntityTypeId = entityTypeId;
-            partialEntities.RefRecipientId = refRecipientId;
-            partialEntities.Author = author;
-            partialEntities.Editor = editor;
-            partialEntities.Created = created;
-            partialEntities.Modified = modified;
-            partialEntities.Deleted = deleted;
-            return partialEntities;
+            Entities entities = new Entities();
+            entities.EntityTypeId = entityTypeId;
+            entities.RefRecipientId = refRecipientId;
+            entities.Author = author;
+            entities.Editor = editor;
+            entities.Created = created;
+            entities.Modified = modified;
+            entities.Deleted = deleted;
+            return entities;
         }
         #endregion
         #region Primitive Properties
@@ -937,15 +937,15 @@ namespace SellaVik.Web.CAT.Model
         /// <param name="modified">Initial value of the Modified property.</param>
         public static EntityTypes CreateEntityTypes(global::System.Guid entityTypeId, string entityTypeName, bool deleted, int author, int editor, global::System.DateTime created, global::System.DateTime modified)
         {
-            EntityTypes partialEntityTypes = new EntityTypes();
-            partialEntityTypes.EntityTypeId = entityTypeId;
-            partialEntityTypes.EntityTypeName = entityTypeName;
-            partialEntityTypes.Deleted = deleted;
-            partialEntityTypes.Author = author;
-            partialEntityTypes.Editor = editor;
-            partialEntityTypes.Created = created;
-            partialEntityTypes.Modified = modified;
-            return partialEntityTypes;
+            EntityTypes entityTypes = new EntityTypes();
+            entityTypes.EntityTypeId = entityTypeId;
+            entityTypes.EntityTypeName = entityTypeName;
+            entityTypes.Deleted = deleted;
+            entityTypes.Author = author;
+            entityTypes.Editor = editor;
+            entityTypes.Created = created;
+            entityTypes.Modified = modified;
+            return entityTypes;
         }
         #endregion
         #region Primitive Properties
