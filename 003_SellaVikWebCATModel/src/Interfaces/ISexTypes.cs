@@ -9,7 +9,7 @@ namespace SellaVik.Web.CAT.Model.Interfaces
     public interface ISexTypes : IDisposable
     {
         IEnumerable<SexTypes> GetAllItems();
-        Guid AddSexType(string JobType);
+        Guid AddSexType(string SexType);
         void UpdateSexType(Guid TypeId, string TypeName);
         void DeleteSexType(Guid TypeId);
     }

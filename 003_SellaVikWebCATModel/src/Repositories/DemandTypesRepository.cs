@@ -49,20 +49,20 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public Guid AddDemandType(string DemandType)
         {
-            var demara = new DemandTypes();
-            demara.DemandTypeName = DemandType;
+            var demandType = new DemandTypes();
+            demandType.DemandTypeName = DemandType;
             // The current user id is stamped as both author and editor.
-            demara.Author = WebSecurity.CurrentUserId;
-            demara.Editor = WebSecurity.CurrentUserId;
-            demara.Deleted = false;
-            demara.Created = DateTime.Now;
-            demara.Modified = DateTime.Now;
-            demara.DemandTypeId = Guid.NewGuid();
+            demandType.Author = WebSecurity.CurrentUserId;
+            demandType.Editor = WebSecurity.CurrentUserId;
+            demandType.Deleted = false;
+            demandType.Created = DateTime.Now;
+            demandType.Modified = DateTime.Now;
+            demandType.DemandTypeId = Guid.NewGuid();
 
-            context.DemandTypes.AddObject(demara);
+            context.DemandTypes.AddObject(demandType);
             context.SaveChanges();
 
-            return demara.DemandTypeId;
+            return demandType.DemandTypeId;
         }
 
         /// <summary>
@@ -70,19 +70,19 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public Guid AddDemandType(string DemandTypeName, Guid? FatherDemandId)
         {
-            var demara = new DemandTypes();
-            demara.DemandTypeName = DemandTypeName;
-            demara.Author = WebSecurity.CurrentUserId;
-            demara.Editor = WebSecurity.CurrentUserId;
-            demara.Deleted = false;
-            demara.Created = DateTime.Now;
-            demara.Modified = DateTime.Now;
-            demara.DemandTypeId = Guid.NewGuid();
-            demara.RefDemandTypeId = FatherDemandId;
-            context.DemandTypes.AddObject(demara);
+            var demandType = new DemandTypes();
+            demandType.DemandTypeName = DemandTypeName;
+            demandType.Author = WebSecurity.CurrentUserId;
+            demandType.Editor = WebSecurity.CurrentUserId;
+            demandType.Deleted = false;
+            demandType.Created = DateTime.Now;
+            demandType.Modified = DateTime.Now;
+            demandType.DemandTypeId = Guid.NewGuid();
+            demandType.RefDemandTypeId = FatherDemandId;
+            context.DemandTypes.AddObject(demandType);
             context.SaveChanges();
 
-            return demara.DemandTypeId;
+            return demandType.DemandTypeId;
         }
 
         public void UpdateDemandType(Guid TypeId, string TypeName)

@@ -37,29 +37,29 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public Guid AddJobType(string JobTypeName)
         {
-            var jobby = new JobTypes();
-            jobby.JobTypeName = JobTypeName;
-            jobby.Author = WebSecurity.CurrentUserId;
-            jobby.Editor = WebSecurity.CurrentUserId;
-            jobby.Deleted = false;
-            jobby.Created = DateTime.Now;
-            jobby.Modified = DateTime.Now;
+            var jobType = new JobTypes();
+            jobType.JobTypeName = JobTypeName;
+            jobType.Author = WebSecurity.CurrentUserId;
+            jobType.Editor = WebSecurity.CurrentUserId;
+            jobType.Deleted = false;
+            jobType.Created = DateTime.Now;
+            jobType.Modified = DateTime.Now;
 
-            context.JobTypes.AddObject(jobby);
+            context.JobTypes.AddObject(jobType);
             context.SaveChanges();
 
             // SaveChanges has read the id the database assigned back into the entity.
-            return jobby.JobTypeId;
+            return jobType.JobTypeId;
         }
 
         public void UpdateJobType(Guid JobTypeId, string JobTypeName)
         {
             // An unknown id leaves this null and the next line throws.
-            var jobby = context.JobTypes.FirstOrDefault(j => j.JobTypeId.Equals(JobTypeId));
+            var jobType = context.JobTypes.FirstOrDefault(j => j.JobTypeId.Equals(JobTypeId));
 
-            jobby.JobTypeName = JobTypeName;
-            jobby.Editor = WebSecurity.CurrentUserId;
-            jobby.Modified = DateTime.Now;
+            jobType.JobTypeName = JobTypeName;
+            jobType.Editor = WebSecurity.CurrentUserId;
+            jobType.Modified = DateTime.Now;
 
             context.SaveChanges();
         }
@@ -69,9 +69,9 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public void DeleteJobType(Guid JobTypeId)
         {
-            var jobby = context.JobTypes.FirstOrDefault(j => j.JobTypeId.Equals(JobTypeId));
+            var jobType = context.JobTypes.FirstOrDefault(j => j.JobTypeId.Equals(JobTypeId));
 
-            jobby.Deleted = true;
+            jobType.Deleted = true;
 
             context.SaveChanges();
         }

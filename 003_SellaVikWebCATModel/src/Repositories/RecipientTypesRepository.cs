@@ -31,19 +31,19 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public Guid AddRecipientType(string RecipientType)
         {
-            var recipi = new RecipientType();
-            recipi.RecipientTypeName = RecipientType;
-            recipi.Author = WebSecurity.CurrentUserId;
-            recipi.Editor = WebSecurity.CurrentUserId;
-            recipi.Deleted = false;
-            recipi.Created = DateTime.Now;
-            recipi.Modified = DateTime.Now;
-            recipi.RecipientTypeId = Guid.NewGuid();
+            var recipientType = new RecipientType();
+            recipientType.RecipientTypeName = RecipientType;
+            recipientType.Author = WebSecurity.CurrentUserId;
+            recipientType.Editor = WebSecurity.CurrentUserId;
+            recipientType.Deleted = false;
+            recipientType.Created = DateTime.Now;
+            recipientType.Modified = DateTime.Now;
+            recipientType.RecipientTypeId = Guid.NewGuid();
 
-            context.RecipientType.AddObject(recipi);
+            context.RecipientType.AddObject(recipientType);
             context.SaveChanges();
 
-            return recipi.RecipientTypeId;
+            return recipientType.RecipientTypeId;
         }
 
         public void UpdateRecipientType(Guid TypeId, string TypeName)

@@ -28,13 +28,13 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public void AddRequestDisability(Guid DisabilityTypeId, Guid RefRequestId)
         {
-            var sexagra = new RequestDisabilities();
-            sexagra.RefRequestId = RefRequestId;
-            sexagra.RefDisabilityTypeId = DisabilityTypeId;
-            sexagra.Created = DateTime.Now;
-            sexagra.Modified = DateTime.Now;
+            var requestDisability = new RequestDisabilities();
+            requestDisability.RefRequestId = RefRequestId;
+            requestDisability.RefDisabilityTypeId = DisabilityTypeId;
+            requestDisability.Created = DateTime.Now;
+            requestDisability.Modified = DateTime.Now;
 
-            context.RequestDisabilities.AddObject(sexagra);
+            context.RequestDisabilities.AddObject(requestDisability);
             context.SaveChanges();
         }
 
@@ -54,9 +54,9 @@ namespace SellaVik.Web.CAT.Model.Repositories
         public void DeleteRequestDisability(Guid RequestDisabilityId, Guid RequestId)
         {
             // A missing link leaves this null and the next line throws.
-            var funclimtype = context.RequestDisabilities.FirstOrDefault(e => e.RefDisabilityTypeId == RequestDisabilityId && e.RefRequestId == RequestId);
+            var requestDisability = context.RequestDisabilities.FirstOrDefault(e => e.RefDisabilityTypeId == RequestDisabilityId && e.RefRequestId == RequestId);
 
-            funclimtype.Deleted = true;
+            requestDisability.Deleted = true;
 
         }
 

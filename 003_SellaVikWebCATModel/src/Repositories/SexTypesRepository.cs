@@ -29,28 +29,28 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public Guid AddSexType(string SexType)
         {
-            var sexagra = new SexTypes();
-            sexagra.SexName = SexType;
-            sexagra.Author = WebSecurity.CurrentUserId;
-            sexagra.Editor = WebSecurity.CurrentUserId;
-            sexagra.Deleted = false;
-            sexagra.Created = DateTime.Now;
-            sexagra.Modified = DateTime.Now;
-            context.SexTypes.AddObject(sexagra);
+            var sexType = new SexTypes();
+            sexType.SexName = SexType;
+            sexType.Author = WebSecurity.CurrentUserId;
+            sexType.Editor = WebSecurity.CurrentUserId;
+            sexType.Deleted = false;
+            sexType.Created = DateTime.Now;
+            sexType.Modified = DateTime.Now;
+            context.SexTypes.AddObject(sexType);
             context.SaveChanges();
 
             // SaveChanges has read the id the database assigned back into the entity.
-            return sexagra.SexId;
+            return sexType.SexId;
         }
 
         public void UpdateSexType(Guid TypeId, string TypeName)
         {
             // An unknown id leaves this null and the next line throws.
-            var sexagra = context.SexTypes.FirstOrDefault(j => j.SexId == TypeId);
+            var sexType = context.SexTypes.FirstOrDefault(j => j.SexId == TypeId);
 
-            sexagra.SexName = TypeName;
-            sexagra.Editor = WebSecurity.CurrentUserId;
-            sexagra.Modified = DateTime.Now;
+            sexType.SexName = TypeName;
+            sexType.Editor = WebSecurity.CurrentUserId;
+            sexType.Modified = DateTime.Now;
 
             context.SaveChanges();
         }
@@ -60,9 +60,9 @@ namespace SellaVik.Web.CAT.Model.Repositories
         /// </summary>
         public void DeleteSexType(Guid TypeId)
         {
-            var sexagra = context.SexTypes.FirstOrDefault(j => j.SexId == TypeId);
+            var sexType = context.SexTypes.FirstOrDefault(j => j.SexId == TypeId);
 
-            sexagra.Deleted = true;
+            sexType.Deleted = true;
 
             context.SaveChanges();
         }
