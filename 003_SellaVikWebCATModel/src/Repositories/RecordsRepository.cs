@@ -297,11 +297,11 @@ namespace SellaVik.Web.CAT.Model.Repositories
             // Split('/')[1] is the year part of the code and [0] is the number part. The folder is
             // therefore base/expedientes/<year>/<number>, and GetFilePath must build it the same
             // way.
-            string numberRecord = record.RecordCode.Split('/')[1];
-            string yearRecord = record.RecordCode.Split('/')[0];
+            string yearRecord = record.RecordCode.Split('/')[1];
+            string numberRecord = record.RecordCode.Split('/')[0];
 
             //Obtenemos la carpeta que va a guardar los archivos en funcion de si esta partido de directorio o no
-            string[] pathFolders = { baseFolder, recordsFolder, numberRecord, yearRecord};
+            string[] pathFolders = { baseFolder, recordsFolder, yearRecord, numberRecord};
             string folder = string.Empty;
             //Recorremos los nombres de carpeta que pueden que se estén partido de directorio y creamos la ruta completa con los nombres de carpeta
             foreach (string f in pathFolders)
@@ -354,9 +354,9 @@ namespace SellaVik.Web.CAT.Model.Repositories
             {
                 return null;
             }
-            string numberRecord = record.RecordCode.Split('/')[1];
-            string yearRecord = record.RecordCode.Split('/')[0];
-            return Path.Combine(baseFolder, recordsFolder, numberRecord, yearRecord, fileId.ToString());
+            string yearRecord = record.RecordCode.Split('/')[1];
+            string numberRecord = record.RecordCode.Split('/')[0];
+            return Path.Combine(baseFolder, recordsFolder, yearRecord, numberRecord, fileId.ToString());
         }
 
         public RecordDocuments GetRecordDocument(Guid id)
