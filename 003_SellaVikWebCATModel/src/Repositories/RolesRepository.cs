@@ -87,7 +87,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             try
             {
                 // Exceptions are swallowed, so a query failure looks the same as an unknown role.
-                return context.webpages_Roles.OfType<webpages_Roles>().Where(t => t.RoleId == idRole).FirstOrDefault();
+                return context.webpages_Roles.Where(t => t.RoleId == idRole).FirstOrDefault();
             }
             catch (Exception)
             {

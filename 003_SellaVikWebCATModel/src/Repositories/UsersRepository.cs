@@ -48,7 +48,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
             // The users are materialised first because the string building below cannot run in
             // SQL. Column names become the DataTable headers. A user with no role has an empty
             // role cell.
-            return context.UserProfile.Select(user => user).AsEnumerable().
+            return context.UserProfile.AsEnumerable().
                 Select(fs => new
                 { 
                     Usuario = fs.UserName,  
@@ -99,7 +99,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
         public UserProfile GetUser(int UserId)
         {               
             // A missing user comes back as null; a query failure reaches the caller.
-            return context.UserProfile.OfType<UserProfile>().Where(u => u.UserId == UserId).FirstOrDefault();
+            return context.UserProfile.Where(u => u.UserId == UserId).FirstOrDefault();
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace SellaVik.Web.CAT.Model.Repositories
         {
             // A user created by WebSecurity has at most one membership row, so FirstOrDefault is
             // enough.
-            var Res = context.webpages_Membership.OfType<webpages_Membership>().Where(u => u.UserId == UserId);
+            var Res = context.webpages_Membership.Where(u => u.UserId == UserId);
             return Res.FirstOrDefault();
         }
 

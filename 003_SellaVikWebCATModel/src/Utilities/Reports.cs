@@ -28,7 +28,7 @@ namespace SellaVik.Web.CAT.Model.Utilities
                 // The template bytes are copied into an expandable MemoryStream so that
                 // WordprocessingDocument can open it for editing. The file on disk is never
                 // modified, and every report starts from the same unfilled template.
-                mem.Write(byteArray, 0, (int)byteArray.Length);
+                mem.Write(byteArray, 0, byteArray.Length);
                 using (WordprocessingDocument oDoc = WordprocessingDocument.Open(mem, true))
                 {
                     CAT_DBEntities context = new CAT_DBEntities();
