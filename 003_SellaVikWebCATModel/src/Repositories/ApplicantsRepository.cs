@@ -154,12 +154,12 @@ namespace SellaVik.Web.CAT.Model.Repositories
         {
             // GetAllItems is typed as IEnumerable, so the filters and sorting below run in memory
             // on the loaded rows.
-            IEnumerable<Applicants> Application = from r in GetAllItems()where r.Deleted == false select r;
+            IEnumerable<Applicants> applicants = from r in GetAllItems()where r.Deleted == false select r;
             // Filtering by the Fields requested
-            Application = this.FilterColumn(Application, LastName, Name, City);
-            Application = this.OrderColumn(Application, SortOrder, AscOrder);
+            applicants = this.FilterColumn(applicants, LastName, Name, City);
+            applicants = this.OrderColumn(applicants, SortOrder, AscOrder);
 
-            return Application;
+            return applicants;
 
         }
 
